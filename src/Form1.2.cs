@@ -29,8 +29,9 @@ namespace QuaveLix
 		
 		public Form1()
 		{
-			InitializeComponent();
+			// Form1.gForm1 must already be set; the designer subscribes its handler.
 			Form1.gForm1 = this;
+			InitializeComponent();
 			
 			
 		}

@@ -562,6 +562,168 @@ namespace QuaveLix
                     appDictionary.Add(name, appItem);
             }
         }
+
+        private void timer1_Tick(object sender, EventArgs e) { Macro.DoIdle(timer1); }
+        private void inputTimer_Tick(object sender, EventArgs e) { id.DoIdle(inputTimer); }
+
+        /// <summary>
+        /// KeyInput raises KeyDown after it has shown the combination, so the key data, modifiers
+        /// included, is stored beside the text; Macro sends keyCode.
+        /// </summary>
+        private void jogKeyInput_KeyDown(object sender, KeyEventArgs e)
+        {
+            JogShuttleDictionary setting = GetJogItem(selectedJogItem);
+            setting.keyCode = e.KeyData;
+            setting.keyStroke = jogKeyInput.Text;
+            PutJogItem(selectedJogItem, setting);
+            UpdateListViewsFromDictonarySettings();
+        }
+
+        private void mmKeystrokeKey_KeyDown(object sender, KeyEventArgs e)
+        {
+            MM mmItem = GetMMItem(selectedMMItem);
+            mmItem.keyCode = e.KeyData;
+            mmItem.keyStroke = mmKeystrokeKey.Text;
+            PutMMItem(selectedMMItem, mmItem);
+            UpdateListViewsFromDictonarySettings();
+        }
+
+        private void mmURLBrowse_Click(object sender, EventArgs e)
+        {
+            if (openprogram.ShowDialog() == DialogResult.OK)
+                mmURLName.Text = openprogram.FileName;
+        }
+
+        private void OSD_SelectedIndexChanged(object sender, EventArgs e, int oldSelection, int newSelection)
+        {
+            jogShuttleUpdateSettingsToAppDictionary(selectedApplication);
+            UpdateOnScreenArrowPanel();
+        }
+
+        private void jogShuttleButton_Click(object sender, EventArgs e)
+        {
+            jogShuttleButton.Checked = true;
+            multimediaButton.Checked = false;
+            tabPage1.Visible = true;
+            tabPage2.Visible = false;
+        }
+
+        private void multimediaButton_Click(object sender, EventArgs e)
+        {
+            jogShuttleButton.Checked = false;
+            multimediaButton.Checked = true;
+            tabPage1.Visible = false;
+            tabPage2.Visible = true;
+        }
+
+        /// <summary>
+        /// The entry keeps its settings; only the program it applies to changes.
+        /// </summary>
+        private void changeTargetApplicationToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (listapp.SelectedItems.Count == 0) return;
+            if (changeapp.ShowDialog() == DialogResult.OK)
+                GetAppItem(listapp.SelectedItems[0].Text).applicationName = Path.GetFileNameWithoutExtension(changeapp.FileName);
+        }
+
+        private void renameSelectedApplicationToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (listapp.SelectedItems.Count == 0 || listapp.SelectedItems[0].Text == "Global Setting") return;
+            listapp.LabelEdit = true;
+            listapp.SelectedItems[0].BeginEdit();
+        }
+
+        /// <summary>
+        /// The entry moves to its new key. An empty name or one that is already taken is refused.
+        /// </summary>
+        private void listapp_AfterLabelEdit(object sender, LabelEditEventArgs e)
+        {
+            listapp.LabelEdit = false;
+            String name = listapp.Items[e.Item].Text;
+            if (String.IsNullOrEmpty(e.Label) || appDictionary.ContainsKey(e.Label))
+            {
+                e.CancelEdit = true;
+                return;
+            }
+            if (selectedApplication == name)
+            {
+                jogShuttleUpdateSettingsToAppDictionary(name);
+                selectedApplication = e.Label;
+            }
+            ApplicationSetting appItem = GetAppItem(name);
+            appDictionary.Remove(name);
+            PutAppItem(e.Label, appItem);
+        }
+
+        private void importSettingToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (importsettings.ShowDialog() != DialogResult.OK) return;
+            System.IO.TextReader file = new StreamReader(importsettings.FileName);
+            XmlSerializer deserializer = new XmlSerializer(typeof(SerializableDictionary<string, ApplicationSetting>));
+            SerializableDictionary<string, ApplicationSetting> settings = (SerializableDictionary<string, ApplicationSetting>)(deserializer.Deserialize(file));
+            file.Close();
+            foreach (KeyValuePair<string, ApplicationSetting> pair in settings)
+            {
+                if (!appDictionary.ContainsKey(pair.Key))
+                {
+                    ListViewItem item = new ListViewItem(pair.Key);
+                    item.UseItemStyleForSubItems = false;
+                    listapp.Items.Add(item);
+                }
+                PutAppItem(pair.Key, pair.Value);
+            }
+            // As after a restore, the open application is reloaded in case it was replaced.
+            jogShuttleUpdateSettingsFromAppDictionary(selectedApplication);
+            setJogSettings(selectedJogItem);
+            setMMSettings(selectedMMItem);
+            UpdateListViewsFromDictonarySettings();
+        }
+
+        private void exportSettingToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (listapp.SelectedItems.Count == 0 || exportsettings.ShowDialog() != DialogResult.OK) return;
+            UpdateListViewsFromDictonarySettings();
+            jogShuttleUpdateSettingsToAppDictionary(selectedApplication);
+            SerializableDictionary<string, ApplicationSetting> settings = new SerializableDictionary<string, ApplicationSetting>();
+            settings.Add(listapp.SelectedItems[0].Text, GetAppItem(listapp.SelectedItems[0].Text));
+            System.IO.TextWriter file = new StreamWriter(exportsettings.FileName);
+            new XmlSerializer(settings.GetType()).Serialize(file, settings);
+            file.Close();
+        }
+
+        private void importAllSettingsToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (importAsettings.ShowDialog() == DialogResult.OK)
+                LoadAppSettings(importAsettings.FileName);
+        }
+
+        private void exportAllSettingsToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (exportAsettings.ShowDialog() == DialogResult.OK)
+                ApplyAppSettings(exportAsettings.FileName);
+        }
+
+        private void quaveLixHelpToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            Help.ShowHelp(this, Path.Combine(Application.StartupPath, "README.md"));
+        }
+
+        private void aboutQuaveLixToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Application.ProductName + " " + Application.ProductVersion, "About");
+        }
+
+        private void launchQuaveLix_Click(object sender, EventArgs e)
+        {
+            this.Show();
+            this.WindowState = FormWindowState.Normal;
+        }
+
+        private void quitQuaveLix_Click(object sender, EventArgs e)
+        {
+            notifyIcon1.Visible = false;
+            Application.Exit();
+        }
         #endregion
         #region Special Functions
             private void l1_Click(object sender, EventArgs e) { shuttle.Image = jogImageList.Images["L1.jpg"]; SelectJogListItem("Left1"); }
@@ -583,6 +745,20 @@ namespace QuaveLix
         private void lb_Click(object sender, EventArgs e) { shuttle.Image = jogImageList.Images["LeftButton.jpg"]; SelectJogListItem("SpecialLeft"); }
         private void rmb_Click(object sender, EventArgs e) { shuttle.Image = jogImageList.Images["RightJog.jpg"]; SelectJogListItem("JogRight"); }
         private void mlb_Click(object sender, EventArgs e) { shuttle.Image = jogImageList.Images["LeftJog.jpg"]; SelectJogListItem("JogLeft"); }
+        private void webwww_Click(object sender, EventArgs e) { SelectMMListItem("WWW", true); }
+        private void mail_Click(object sender, EventArgs e) { SelectMMListItem("Email", true); }
+        private void playp_Click(object sender, EventArgs e) { SelectMMListItem("Play/Pause", true); }
+        private void rw_Click(object sender, EventArgs e) { SelectMMListItem("Previous", true); }
+        private void stop_Click(object sender, EventArgs e) { SelectMMListItem("Stop", true); }
+        private void fastf_Click(object sender, EventArgs e) { SelectMMListItem("Next", true); }
+        private void m1_Click(object sender, EventArgs e) { SelectMMListItem("m1", true); }
+        private void m2_Click(object sender, EventArgs e) { SelectMMListItem("m2", true); }
+        private void m3_Click(object sender, EventArgs e) { SelectMMListItem("m3", true); }
+        private void m4_Click(object sender, EventArgs e) { SelectMMListItem("m4", true); }
+        private void m5_Click(object sender, EventArgs e) { SelectMMListItem("m5", true); }
+        private void m6_Click(object sender, EventArgs e) { SelectMMListItem("m6", true); }
+        private void m7_Click(object sender, EventArgs e) { SelectMMListItem("m7", true); }
+        private void m8_Click(object sender, EventArgs e) { SelectMMListItem("m8", true); }
         #endregion
         #region ApplicationSettings
         private void listapp_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -788,7 +964,7 @@ namespace QuaveLix
         /// The open item is saved and the current application is written back before saving, so the
         /// file includes edits that have not been committed yet.
         /// </summary>
-        private void ApplyAppSettings()
+        private void ApplyAppSettings(String path = "")
         {
             if (selectedJogItem.Length > 0)
                 getJogSettings(selectedJogItem);
@@ -798,7 +974,7 @@ namespace QuaveLix
                 jogShuttleUpdateSettingsToAppDictionary(selectedApplication);
 
             UpdateListViewsFromDictonarySettings();
-            SaveAppSettings("");
+            SaveAppSettings(path);
         }
 
         private void restoreAllSettingsToolStripMenuItem2_Click(object sender, EventArgs e)

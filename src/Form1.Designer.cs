@@ -4,19 +4,8 @@ using System.Windows.Forms;
 
 namespace QuaveLix
 {
-    partial class JogShuttle
+    partial class Form1
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
         /// 
         /// Required method for Designer support - do not modify
@@ -78,7 +67,7 @@ namespace QuaveLix
             SynapticEffect.Forms.TreeListNode treeListNode49 = new SynapticEffect.Forms.TreeListNode();
             SynapticEffect.Forms.TreeListNode treeListNode50 = new SynapticEffect.Forms.TreeListNode();
             SynapticEffect.Forms.ContainerSubListViewItem containerSubListViewItem1 = new SynapticEffect.Forms.ContainerSubListViewItem();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(JogShuttle));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.fileToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.createNewSettingToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteSettingToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -129,7 +118,7 @@ namespace QuaveLix
             this.kryptonContextMenuItem4 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
             this.kryptonContextMenuItem5 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
             this.kryptonContextMenuItem69 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
-            this.tabPage1 = new System.Windows.Forms.Panel();
+            this.tabPage1 = new QuaveLix.BlackBorderPanel();
             this.shuttle = new System.Windows.Forms.PictureBox();
             this.rmb = new System.Windows.Forms.Button();
             this.mlb = new System.Windows.Forms.Button();
@@ -150,8 +139,8 @@ namespace QuaveLix
             this.l5 = new System.Windows.Forms.Button();
             this.l6 = new System.Windows.Forms.Button();
             this.l7 = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.otherKeyButton = new QuaveLix.PopupMenuButton();
+            this.groupBox1 = new QuaveLix.MyGroupBox();
+            this.otherKeyButton = new ComponentFactory.Krypton.Toolkit.KryptonDropButton();
             this.otherKeysContext = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.f13 = new System.Windows.Forms.ToolStripMenuItem();
             this.f14 = new System.Windows.Forms.ToolStripMenuItem();
@@ -165,14 +154,14 @@ namespace QuaveLix
             this.f22 = new System.Windows.Forms.ToolStripMenuItem();
             this.f23 = new System.Windows.Forms.ToolStripMenuItem();
             this.f24 = new System.Windows.Forms.ToolStripMenuItem();
-            this.jogMouseRepeat = new System.Windows.Forms.ComboBox();
+            this.jogMouseRepeat = new QuaveLix.MyKryptonDropButton();
             this.jogShift = new System.Windows.Forms.CheckBox();
             this.jogAlt = new System.Windows.Forms.CheckBox();
             this.jogCtrl = new System.Windows.Forms.CheckBox();
-            this.jogMouseInputMenu = new System.Windows.Forms.ComboBox();
+            this.jogMouseInputMenu = new QuaveLix.MyKryptonDropButton();
             this.jogMouseInput = new System.Windows.Forms.RadioButton();
             this.jogKeyInput = new QuaveLix.KeyInput();
-            this.jogKeyRepeat = new System.Windows.Forms.ComboBox();
+            this.jogKeyRepeat = new QuaveLix.MyKryptonDropButton();
             this.jogKeyboardInput = new System.Windows.Forms.RadioButton();
             this.jogNoAction = new System.Windows.Forms.RadioButton();
             this.label2 = new System.Windows.Forms.Label();
@@ -198,6 +187,126 @@ namespace QuaveLix
             this.appSettingsTimer = new System.Windows.Forms.Timer(this.components);
             this.inputTimer = new System.Windows.Forms.Timer(this.components);
             this.osdTimer = new System.Windows.Forms.Timer(this.components);
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.createNewSettingToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.deleteSettingToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator10 = new System.Windows.Forms.ToolStripSeparator();
+            this.changeTargetApplicationToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.renameSelectedApplicationToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator11 = new System.Windows.Forms.ToolStripSeparator();
+            this.restoreToDefaultSettingToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.restoreAllSettingsToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
+            this.saveToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.closeToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.optionToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.importSettingToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportSettingToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator13 = new System.Windows.Forms.ToolStripSeparator();
+            this.importAllSettingsToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportAllSettingsToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.quaveLixHelpToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator14 = new System.Windows.Forms.ToolStripSeparator();
+            this.aboutQuaveLixToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.keyRepeatContextMenu1 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
+            this.kryptonContextMenuItems2 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.kryptonContextMenuItem6 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem7 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem8 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem9 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem10 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem11 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem12 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem13 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem14 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem15 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem16 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem41 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.jogMouseInputContext = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
+            this.kryptonContextMenuItems3 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.kryptonContextMenuItem17 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem18 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem19 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem20 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem21 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem22 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem23 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem24 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem25 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem26 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem27 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem28 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.jogMouseRepeatContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
+            this.kryptonContextMenuItems4 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.kryptonContextMenuItem29 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem30 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem31 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem32 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem33 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem34 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem35 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem36 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem37 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem38 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem39 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem40 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.otherKeysContextMenu2 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenu();
+            this.kryptonContextMenuItems5 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
+            this.kryptonContextMenuItem42 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem43 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem44 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem45 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem46 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem47 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem48 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem49 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem50 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem51 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem52 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.kryptonContextMenuItem53 = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem();
+            this.Applications = new System.Windows.Forms.Label();
+            this.listapp = new QuaveLix.ListViewWithSelection();
+            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
+            this.Plus = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.Minus = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.jogShuttleButton = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
+            this.multimediaButton = new ComponentFactory.Krypton.Toolkit.KryptonCheckButton();
+            this.tabPage2 = new QuaveLix.BlackBorderPanel();
+            this.mmListView1 = new QuaveLix.ListViewWithSelection();
+            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            this.groupBox2 = new QuaveLix.MyGroupBox();
+            this.mmNoAction = new System.Windows.Forms.RadioButton();
+            this.mmKeystroke = new System.Windows.Forms.RadioButton();
+            this.mmKeystrokeKey = new QuaveLix.KeyInput();
+            this.mmMacro = new System.Windows.Forms.RadioButton();
+            this.mmPrograms = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.mmURL = new System.Windows.Forms.RadioButton();
+            this.mmURLName = new System.Windows.Forms.TextBox();
+            this.mmURLBrowse = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.mmPredefine = new System.Windows.Forms.RadioButton();
+            this.mmPredefineList = new System.Windows.Forms.ListBox();
+            this.mm = new System.Windows.Forms.PictureBox();
+            this.webwww = new System.Windows.Forms.Button();
+            this.mail = new System.Windows.Forms.Button();
+            this.rw = new System.Windows.Forms.Button();
+            this.playp = new System.Windows.Forms.Button();
+            this.stop = new System.Windows.Forms.Button();
+            this.fastf = new System.Windows.Forms.Button();
+            this.m1 = new System.Windows.Forms.Button();
+            this.m2 = new System.Windows.Forms.Button();
+            this.m3 = new System.Windows.Forms.Button();
+            this.m4 = new System.Windows.Forms.Button();
+            this.m5 = new System.Windows.Forms.Button();
+            this.m6 = new System.Windows.Forms.Button();
+            this.m7 = new System.Windows.Forms.Button();
+            this.m8 = new System.Windows.Forms.Button();
+            this.OSD = new QuaveLix.MyKryptonDropButton();
+            this.Apply = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.Quit = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.activeApplicatioNTimer = new System.Windows.Forms.Timer(this.components);
             this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.shuttle)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -565,7 +674,7 @@ namespace QuaveLix
             this.tabPage1.Controls.Add(this.label2);
             this.tabPage1.Controls.Add(this.panel3);
             this.tabPage1.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.tabPage1.Location = new System.Drawing.Point(0, 0);
+            this.tabPage1.Location = new System.Drawing.Point(186, 56);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage1.Size = new System.Drawing.Size(454, 385);
@@ -591,6 +700,7 @@ namespace QuaveLix
             this.rmb.TabIndex = 24;
             this.rmb.Text = "mrb";
             this.rmb.UseVisualStyleBackColor = true;
+            this.rmb.Click += new System.EventHandler(this.rmb_Click);
             // 
             // mlb
             // 
@@ -600,6 +710,7 @@ namespace QuaveLix
             this.mlb.TabIndex = 23;
             this.mlb.Text = "mlb";
             this.mlb.UseVisualStyleBackColor = true;
+            this.mlb.Click += new System.EventHandler(this.mlb_Click);
             // 
             // rb
             // 
@@ -609,6 +720,7 @@ namespace QuaveLix
             this.rb.TabIndex = 22;
             this.rb.Text = "rb";
             this.rb.UseVisualStyleBackColor = true;
+            this.rb.Click += new System.EventHandler(this.rb_Click);
             // 
             // lb
             // 
@@ -618,6 +730,7 @@ namespace QuaveLix
             this.lb.TabIndex = 21;
             this.lb.Text = "lb";
             this.lb.UseVisualStyleBackColor = true;
+            this.lb.Click += new System.EventHandler(this.lb_Click);
             // 
             // r1
             // 
@@ -627,6 +740,7 @@ namespace QuaveLix
             this.r1.TabIndex = 20;
             this.r1.Text = "l1";
             this.r1.UseVisualStyleBackColor = true;
+            this.r1.Click += new System.EventHandler(this.r1_Click);
             // 
             // r2
             // 
@@ -636,6 +750,7 @@ namespace QuaveLix
             this.r2.TabIndex = 19;
             this.r2.Text = "l2";
             this.r2.UseVisualStyleBackColor = true;
+            this.r2.Click += new System.EventHandler(this.r2_Click);
             // 
             // r3
             // 
@@ -645,6 +760,7 @@ namespace QuaveLix
             this.r3.TabIndex = 18;
             this.r3.Text = "l3";
             this.r3.UseVisualStyleBackColor = true;
+            this.r3.Click += new System.EventHandler(this.r3_Click);
             // 
             // r4
             // 
@@ -654,6 +770,7 @@ namespace QuaveLix
             this.r4.TabIndex = 17;
             this.r4.Text = "l4";
             this.r4.UseVisualStyleBackColor = true;
+            this.r4.Click += new System.EventHandler(this.r4_Click);
             // 
             // r5
             // 
@@ -663,6 +780,7 @@ namespace QuaveLix
             this.r5.TabIndex = 16;
             this.r5.Text = "l5";
             this.r5.UseVisualStyleBackColor = true;
+            this.r5.Click += new System.EventHandler(this.r5_Click);
             // 
             // r6
             // 
@@ -672,6 +790,7 @@ namespace QuaveLix
             this.r6.TabIndex = 15;
             this.r6.Text = "l6";
             this.r6.UseVisualStyleBackColor = true;
+            this.r6.Click += new System.EventHandler(this.r6_Click);
             // 
             // r7
             // 
@@ -681,6 +800,7 @@ namespace QuaveLix
             this.r7.TabIndex = 14;
             this.r7.Text = "l7";
             this.r7.UseVisualStyleBackColor = true;
+            this.r7.Click += new System.EventHandler(this.r7_Click);
             // 
             // mid
             // 
@@ -690,6 +810,7 @@ namespace QuaveLix
             this.mid.TabIndex = 13;
             this.mid.Text = "mid";
             this.mid.UseVisualStyleBackColor = true;
+            this.mid.Click += new System.EventHandler(this.mid_Click);
             // 
             // l1
             // 
@@ -699,6 +820,7 @@ namespace QuaveLix
             this.l1.TabIndex = 12;
             this.l1.Text = "l1";
             this.l1.UseVisualStyleBackColor = true;
+            this.l1.Click += new System.EventHandler(this.l1_Click);
             // 
             // l2
             // 
@@ -708,6 +830,7 @@ namespace QuaveLix
             this.l2.TabIndex = 11;
             this.l2.Text = "l2";
             this.l2.UseVisualStyleBackColor = true;
+            this.l2.Click += new System.EventHandler(this.l2_Click);
             // 
             // l3
             // 
@@ -717,6 +840,7 @@ namespace QuaveLix
             this.l3.TabIndex = 10;
             this.l3.Text = "l3";
             this.l3.UseVisualStyleBackColor = true;
+            this.l3.Click += new System.EventHandler(this.l3_Click);
             // 
             // l4
             // 
@@ -726,6 +850,7 @@ namespace QuaveLix
             this.l4.TabIndex = 9;
             this.l4.Text = "l4";
             this.l4.UseVisualStyleBackColor = true;
+            this.l4.Click += new System.EventHandler(this.l4_Click);
             // 
             // l5
             // 
@@ -735,6 +860,7 @@ namespace QuaveLix
             this.l5.TabIndex = 8;
             this.l5.Text = "l5";
             this.l5.UseVisualStyleBackColor = true;
+            this.l5.Click += new System.EventHandler(this.l5_Click);
             // 
             // l6
             // 
@@ -744,6 +870,7 @@ namespace QuaveLix
             this.l6.TabIndex = 7;
             this.l6.Text = "l6";
             this.l6.UseVisualStyleBackColor = true;
+            this.l6.Click += new System.EventHandler(this.l6_Click);
             // 
             // l7
             // 
@@ -753,6 +880,7 @@ namespace QuaveLix
             this.l7.TabIndex = 6;
             this.l7.Text = "l7";
             this.l7.UseVisualStyleBackColor = true;
+            this.l7.Click += new System.EventHandler(this.l7_Click);
             // 
             // groupBox1
             // 
@@ -775,7 +903,7 @@ namespace QuaveLix
             // 
             // otherKeyButton
             // 
-            this.otherKeyButton.ContextMenuStrip = this.otherKeysContext;
+            this.otherKeyButton.KryptonContextMenu = this.otherKeysContextMenu2;
             this.otherKeyButton.Location = new System.Drawing.Point(168, 61);
             this.otherKeyButton.Name = "otherKeyButton";
             this.otherKeyButton.Size = new System.Drawing.Size(20, 20);
@@ -873,25 +1001,12 @@ namespace QuaveLix
             // 
             // jogMouseRepeat
             // 
-            this.jogMouseRepeat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.jogMouseRepeat.FormattingEnabled = true;
-            this.jogMouseRepeat.Items.AddRange(new object[] {
-            "Once Only",
-            "Hold Down",
-            "60 Times per Second",
-            "45 Times per Second",
-            "30 Times per Second",
-            "15 Times per Second",
-            "10 Times per Second",
-            "5 Times per Second",
-            "2 Times per Second",
-            "1 Time per Second",
-            "Once Every Two Seconds",
-            "Once Every Three Seconds"});
+            this.jogMouseRepeat.KryptonContextMenu = this.jogMouseRepeatContextMenu;
             this.jogMouseRepeat.Location = new System.Drawing.Point(28, 168);
             this.jogMouseRepeat.Name = "jogMouseRepeat";
             this.jogMouseRepeat.Size = new System.Drawing.Size(158, 21);
             this.jogMouseRepeat.TabIndex = 9;
+            this.jogMouseRepeat.SelectedIndexChanged += new QuaveLix.MyKryptonDropButton.SelectedItemEventHandler(this.jogMouseRepeat_SelectedIndexChanged);
             // 
             // jogShift
             // 
@@ -928,40 +1043,12 @@ namespace QuaveLix
             // 
             // jogMouseInputMenu
             // 
-            this.jogMouseInputMenu.AutoCompleteCustomSource.AddRange(new string[] {
-            "Scroll Up 1 line",
-            "Scroll Up 2 lines",
-            "Scroll Up 3 lines",
-            "Scroll Up 4 lines",
-            "Scroll Up 5 Lines",
-            "",
-            "Scroll Down 1 line",
-            "Scroll Down 2 lines",
-            "Scroll Down 3 lines",
-            "Scroll Down 4 lines",
-            "Scroll Down 5 lines",
-            "",
-            "Scroll Up 1 Page",
-            "Scroll Down 1 Page"});
-            this.jogMouseInputMenu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.jogMouseInputMenu.FormattingEnabled = true;
-            this.jogMouseInputMenu.Items.AddRange(new object[] {
-            "Scroll Up 1 Line",
-            "Scroll Up 2 Lines",
-            "Scroll Up 3 Lines",
-            "Scroll Up 4 Lines",
-            "Scroll Up 5 Lines",
-            "Scroll Down 1 Line",
-            "Scroll Down 2 Lines",
-            "Scroll Down 3 Lines",
-            "Scroll Down 4 Lines",
-            "Scroll Down 5 Lines",
-            "Scroll Up 1 Page",
-            "Scroll Down 1 Page"});
+            this.jogMouseInputMenu.KryptonContextMenu = this.jogMouseInputContext;
             this.jogMouseInputMenu.Location = new System.Drawing.Point(28, 141);
             this.jogMouseInputMenu.Name = "jogMouseInputMenu";
             this.jogMouseInputMenu.Size = new System.Drawing.Size(158, 21);
             this.jogMouseInputMenu.TabIndex = 5;
+            this.jogMouseInputMenu.SelectedIndexChanged += new QuaveLix.MyKryptonDropButton.SelectedItemEventHandler(this.jogMouseInputMenu_SelectedIndexChanged);
             // 
             // jogMouseInput
             // 
@@ -972,6 +1059,7 @@ namespace QuaveLix
             this.jogMouseInput.TabIndex = 4;
             this.jogMouseInput.TabStop = true;
             this.jogMouseInput.Text = "Mouse Input";
+            this.jogMouseInput.CheckedChanged += new System.EventHandler(this.jogMouseInput_CheckedChanged);
             this.jogMouseInput.UseVisualStyleBackColor = true;
             // 
             // jogKeyInput
@@ -983,24 +1071,11 @@ namespace QuaveLix
             this.jogKeyInput.ShortcutsEnabled = false;
             this.jogKeyInput.Size = new System.Drawing.Size(141, 20);
             this.jogKeyInput.TabIndex = 3;
+            this.jogKeyInput.KeyDown += new System.Windows.Forms.KeyEventHandler(this.jogKeyInput_KeyDown);
             // 
             // jogKeyRepeat
             // 
-            this.jogKeyRepeat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.jogKeyRepeat.FormattingEnabled = true;
-            this.jogKeyRepeat.Items.AddRange(new object[] {
-            "Once Only",
-            "Hold Down",
-            "60 Times per Second",
-            "45 Times per Second",
-            "30 Times per Second",
-            "15 Times per Second",
-            "10 Times per Second",
-            "5 Times per Second",
-            "2 Times per Second",
-            "1 Time per Second",
-            "Once Every Two Seconds",
-            "Once Every Three Seconds"});
+            this.jogKeyRepeat.KryptonContextMenu = this.keyRepeatContextMenu1;
             this.jogKeyRepeat.Location = new System.Drawing.Point(28, 88);
             this.jogKeyRepeat.Name = "jogKeyRepeat";
             this.jogKeyRepeat.Size = new System.Drawing.Size(158, 21);
@@ -1014,6 +1089,7 @@ namespace QuaveLix
             this.jogKeyboardInput.Size = new System.Drawing.Size(97, 17);
             this.jogKeyboardInput.TabIndex = 1;
             this.jogKeyboardInput.Text = "Keyboard Input";
+            this.jogKeyboardInput.CheckedChanged += new System.EventHandler(this.jogKeyboardInput_CheckedChanged);
             this.jogKeyboardInput.UseVisualStyleBackColor = true;
             // 
             // jogNoAction
@@ -1854,10 +1930,14 @@ namespace QuaveLix
             this.treeListView1.StateImageList = null;
             this.treeListView1.TabIndex = 4;
             this.treeListView1.Text = "treeListView1";
+            this.treeListView1.SelectedIndexChanged += this.treeListView1_SelectedIndexChanged;
             // 
             // jogImageList
             // 
-            this.jogImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("jogImageList.ImageStream")));
+            this.jogImageList.ColorDepth = System.Windows.Forms.ColorDepth.Depth24Bit;
+            this.jogImageList.ImageSize = new System.Drawing.Size(150, 150);
+            for (int i = 0; i < 20; i++)
+                this.jogImageList.Images.Add((System.Drawing.Image)(resources.GetObject("jogImageList.Image" + i)));
             this.jogImageList.TransparentColor = System.Drawing.Color.Transparent;
             this.jogImageList.Images.SetKeyName(0, "RightJog.jpg");
             this.jogImageList.Images.SetKeyName(1, "Center.jpg");
@@ -1901,6 +1981,7 @@ namespace QuaveLix
             // timer1
             // 
             this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // errorProvider1
             // 
@@ -1952,6 +2033,7 @@ namespace QuaveLix
             this.launchQuaveLix.Name = "launchQuaveLix";
             this.launchQuaveLix.Size = new System.Drawing.Size(186, 22);
             this.launchQuaveLix.Text = "Launch QuaveLix";
+            this.launchQuaveLix.Click += new System.EventHandler(this.launchQuaveLix_Click);
             // 
             // toolStripSeparator15
             // 
@@ -1963,36 +2045,926 @@ namespace QuaveLix
             this.quitQuaveLix.Name = "quitQuaveLix";
             this.quitQuaveLix.Size = new System.Drawing.Size(186, 22);
             this.quitQuaveLix.Text = "Close EVRARO Settings";
+            this.quitQuaveLix.Click += new System.EventHandler(this.quitQuaveLix_Click);
             // 
             // changeapp
             // 
             this.changeapp.Filter = "Exe Files|*.exe|All Files|*.*";
             // 
+            // appSettingsTimer
+            // 
+            this.appSettingsTimer.Tick += new System.EventHandler(this.appSettingsTimer_Tick);
+            // 
             // inputTimer
             // 
             this.inputTimer.Interval = 75;
+            this.inputTimer.Tick += new System.EventHandler(this.inputTimer_Tick);
             // 
             // osdTimer
             // 
             this.osdTimer.Interval = 3500;
+            this.osdTimer.Tick += new System.EventHandler(this.osdTimer_Tick);
             // 
-            // JogShuttle
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem2,
+            this.optionToolStripMenuItem1,
+            this.helpToolStripMenuItem2});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(646, 24);
+            this.menuStrip1.TabIndex = 0;
+            // 
+            // fileToolStripMenuItem2
+            // 
+            this.fileToolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.createNewSettingToolStripMenuItem2,
+            this.deleteSettingToolStripMenuItem2,
+            this.toolStripSeparator10,
+            this.changeTargetApplicationToolStripMenuItem1,
+            this.renameSelectedApplicationToolStripMenuItem2,
+            this.toolStripSeparator11,
+            this.restoreToDefaultSettingToolStripMenuItem2,
+            this.restoreAllSettingsToolStripMenuItem2,
+            this.toolStripSeparator12,
+            this.saveToolStripMenuItem2,
+            this.closeToolStripMenuItem2});
+            this.fileToolStripMenuItem2.Name = "fileToolStripMenuItem2";
+            this.fileToolStripMenuItem2.Text = "File";
+            // 
+            // createNewSettingToolStripMenuItem2
+            // 
+            this.createNewSettingToolStripMenuItem2.Name = "createNewSettingToolStripMenuItem2";
+            this.createNewSettingToolStripMenuItem2.Text = "Create New Setting";
+            this.createNewSettingToolStripMenuItem2.Click += new System.EventHandler(this.Plus_Click);
+            // 
+            // deleteSettingToolStripMenuItem2
+            // 
+            this.deleteSettingToolStripMenuItem2.Name = "deleteSettingToolStripMenuItem2";
+            this.deleteSettingToolStripMenuItem2.Text = "Delete Setting";
+            this.deleteSettingToolStripMenuItem2.Click += new System.EventHandler(this.Minus_Click);
+            // 
+            // toolStripSeparator10
+            // 
+            this.toolStripSeparator10.Name = "toolStripSeparator10";
+            // 
+            // changeTargetApplicationToolStripMenuItem1
+            // 
+            this.changeTargetApplicationToolStripMenuItem1.Name = "changeTargetApplicationToolStripMenuItem1";
+            this.changeTargetApplicationToolStripMenuItem1.Text = "Change Target Application";
+            this.changeTargetApplicationToolStripMenuItem1.Click += new System.EventHandler(this.changeTargetApplicationToolStripMenuItem1_Click);
+            // 
+            // renameSelectedApplicationToolStripMenuItem2
+            // 
+            this.renameSelectedApplicationToolStripMenuItem2.Name = "renameSelectedApplicationToolStripMenuItem2";
+            this.renameSelectedApplicationToolStripMenuItem2.Text = "Rename Selected Application";
+            this.renameSelectedApplicationToolStripMenuItem2.Click += new System.EventHandler(this.renameSelectedApplicationToolStripMenuItem2_Click);
+            // 
+            // toolStripSeparator11
+            // 
+            this.toolStripSeparator11.Name = "toolStripSeparator11";
+            // 
+            // restoreToDefaultSettingToolStripMenuItem2
+            // 
+            this.restoreToDefaultSettingToolStripMenuItem2.Name = "restoreToDefaultSettingToolStripMenuItem2";
+            this.restoreToDefaultSettingToolStripMenuItem2.Text = "Restore To Default Setting";
+            this.restoreToDefaultSettingToolStripMenuItem2.Click += new System.EventHandler(this.restoreToDefaultSettingToolStripMenuItem2_Click);
+            // 
+            // restoreAllSettingsToolStripMenuItem2
+            // 
+            this.restoreAllSettingsToolStripMenuItem2.Name = "restoreAllSettingsToolStripMenuItem2";
+            this.restoreAllSettingsToolStripMenuItem2.Text = "Restore All Settings";
+            this.restoreAllSettingsToolStripMenuItem2.Click += new System.EventHandler(this.restoreAllSettingsToolStripMenuItem2_Click);
+            // 
+            // toolStripSeparator12
+            // 
+            this.toolStripSeparator12.Name = "toolStripSeparator12";
+            // 
+            // saveToolStripMenuItem2
+            // 
+            this.saveToolStripMenuItem2.Name = "saveToolStripMenuItem2";
+            this.saveToolStripMenuItem2.Text = "Save";
+            this.saveToolStripMenuItem2.Click += new System.EventHandler(this.Apply_Click);
+            // 
+            // closeToolStripMenuItem2
+            // 
+            this.closeToolStripMenuItem2.Name = "closeToolStripMenuItem2";
+            this.closeToolStripMenuItem2.Text = "Close";
+            this.closeToolStripMenuItem2.Click += new System.EventHandler(this.Quit_Click);
+            // 
+            // optionToolStripMenuItem1
+            // 
+            this.optionToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.importSettingToolStripMenuItem2,
+            this.exportSettingToolStripMenuItem2,
+            this.toolStripSeparator13,
+            this.importAllSettingsToolStripMenuItem2,
+            this.exportAllSettingsToolStripMenuItem2});
+            this.optionToolStripMenuItem1.Name = "optionToolStripMenuItem1";
+            this.optionToolStripMenuItem1.Text = "Option";
+            // 
+            // importSettingToolStripMenuItem2
+            // 
+            this.importSettingToolStripMenuItem2.Name = "importSettingToolStripMenuItem2";
+            this.importSettingToolStripMenuItem2.Text = "Import Setting...";
+            this.importSettingToolStripMenuItem2.Click += new System.EventHandler(this.importSettingToolStripMenuItem2_Click);
+            // 
+            // exportSettingToolStripMenuItem2
+            // 
+            this.exportSettingToolStripMenuItem2.Name = "exportSettingToolStripMenuItem2";
+            this.exportSettingToolStripMenuItem2.Text = "Export Setting...";
+            this.exportSettingToolStripMenuItem2.Click += new System.EventHandler(this.exportSettingToolStripMenuItem2_Click);
+            // 
+            // toolStripSeparator13
+            // 
+            this.toolStripSeparator13.Name = "toolStripSeparator13";
+            // 
+            // importAllSettingsToolStripMenuItem2
+            // 
+            this.importAllSettingsToolStripMenuItem2.Name = "importAllSettingsToolStripMenuItem2";
+            this.importAllSettingsToolStripMenuItem2.Text = "Import All Settings...";
+            this.importAllSettingsToolStripMenuItem2.Click += new System.EventHandler(this.importAllSettingsToolStripMenuItem2_Click);
+            // 
+            // exportAllSettingsToolStripMenuItem2
+            // 
+            this.exportAllSettingsToolStripMenuItem2.Name = "exportAllSettingsToolStripMenuItem2";
+            this.exportAllSettingsToolStripMenuItem2.Text = "Export All Settings...";
+            this.exportAllSettingsToolStripMenuItem2.Click += new System.EventHandler(this.exportAllSettingsToolStripMenuItem2_Click);
+            // 
+            // helpToolStripMenuItem2
+            // 
+            this.helpToolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.quaveLixHelpToolStripMenuItem2,
+            this.toolStripSeparator14,
+            this.aboutQuaveLixToolStripMenuItem1});
+            this.helpToolStripMenuItem2.Name = "helpToolStripMenuItem2";
+            this.helpToolStripMenuItem2.Text = "Help";
+            // 
+            // quaveLixHelpToolStripMenuItem2
+            // 
+            this.quaveLixHelpToolStripMenuItem2.Name = "quaveLixHelpToolStripMenuItem2";
+            this.quaveLixHelpToolStripMenuItem2.Text = "EVRARO Settings Help";
+            this.quaveLixHelpToolStripMenuItem2.Click += new System.EventHandler(this.quaveLixHelpToolStripMenuItem2_Click);
+            // 
+            // toolStripSeparator14
+            // 
+            this.toolStripSeparator14.Name = "toolStripSeparator14";
+            // 
+            // aboutQuaveLixToolStripMenuItem1
+            // 
+            this.aboutQuaveLixToolStripMenuItem1.Name = "aboutQuaveLixToolStripMenuItem1";
+            this.aboutQuaveLixToolStripMenuItem1.Text = "About EVRARO Settings";
+            this.aboutQuaveLixToolStripMenuItem1.Click += new System.EventHandler(this.aboutQuaveLixToolStripMenuItem1_Click);
+            // 
+            // keyRepeatContextMenu1
+            // 
+            this.keyRepeatContextMenu1.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItems2});
+            // 
+            // kryptonContextMenuItems2
+            // 
+            this.kryptonContextMenuItems2.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItem6,
+            this.kryptonContextMenuItem7,
+            this.kryptonContextMenuItem8,
+            this.kryptonContextMenuItem9,
+            this.kryptonContextMenuItem10,
+            this.kryptonContextMenuItem11,
+            this.kryptonContextMenuItem12,
+            this.kryptonContextMenuItem13,
+            this.kryptonContextMenuItem14,
+            this.kryptonContextMenuItem15,
+            this.kryptonContextMenuItem16,
+            this.kryptonContextMenuItem41});
+            // 
+            // kryptonContextMenuItem6
+            // 
+            this.kryptonContextMenuItem6.Text = "Once Only";
+            // 
+            // kryptonContextMenuItem7
+            // 
+            this.kryptonContextMenuItem7.Text = "Hold Down";
+            // 
+            // kryptonContextMenuItem8
+            // 
+            this.kryptonContextMenuItem8.Text = "60 Times per Second";
+            // 
+            // kryptonContextMenuItem9
+            // 
+            this.kryptonContextMenuItem9.Text = "45 Times per Second";
+            // 
+            // kryptonContextMenuItem10
+            // 
+            this.kryptonContextMenuItem10.Text = "30 Times per Second";
+            // 
+            // kryptonContextMenuItem11
+            // 
+            this.kryptonContextMenuItem11.Text = "15 Times per Second";
+            // 
+            // kryptonContextMenuItem12
+            // 
+            this.kryptonContextMenuItem12.Text = "10 Times per Second";
+            // 
+            // kryptonContextMenuItem13
+            // 
+            this.kryptonContextMenuItem13.Text = "5 Times per Second";
+            // 
+            // kryptonContextMenuItem14
+            // 
+            this.kryptonContextMenuItem14.Text = "2 Times per Second";
+            // 
+            // kryptonContextMenuItem15
+            // 
+            this.kryptonContextMenuItem15.Text = "1 Time per Second";
+            // 
+            // kryptonContextMenuItem16
+            // 
+            this.kryptonContextMenuItem16.Text = "Once Every Two Seconds";
+            // 
+            // kryptonContextMenuItem41
+            // 
+            this.kryptonContextMenuItem41.Text = "Once Every Three Seconds";
+            // 
+            // jogMouseInputContext
+            // 
+            this.jogMouseInputContext.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItems3});
+            // 
+            // kryptonContextMenuItems3
+            // 
+            this.kryptonContextMenuItems3.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItem17,
+            this.kryptonContextMenuItem18,
+            this.kryptonContextMenuItem19,
+            this.kryptonContextMenuItem20,
+            this.kryptonContextMenuItem21,
+            this.kryptonContextMenuItem22,
+            this.kryptonContextMenuItem23,
+            this.kryptonContextMenuItem24,
+            this.kryptonContextMenuItem25,
+            this.kryptonContextMenuItem26,
+            this.kryptonContextMenuItem27,
+            this.kryptonContextMenuItem28});
+            // 
+            // kryptonContextMenuItem17
+            // 
+            this.kryptonContextMenuItem17.Text = "Scroll Up 1 line";
+            // 
+            // kryptonContextMenuItem18
+            // 
+            this.kryptonContextMenuItem18.Text = "Scroll Up 2 lines";
+            // 
+            // kryptonContextMenuItem19
+            // 
+            this.kryptonContextMenuItem19.Text = "Scroll Up 3 lines";
+            // 
+            // kryptonContextMenuItem20
+            // 
+            this.kryptonContextMenuItem20.Text = "Scroll Up 4 lines";
+            // 
+            // kryptonContextMenuItem21
+            // 
+            this.kryptonContextMenuItem21.Text = "Scroll Up 5 lines";
+            // 
+            // kryptonContextMenuItem22
+            // 
+            this.kryptonContextMenuItem22.Text = "Scroll Down 1 line";
+            // 
+            // kryptonContextMenuItem23
+            // 
+            this.kryptonContextMenuItem23.Text = "Scroll Down 2 lines";
+            // 
+            // kryptonContextMenuItem24
+            // 
+            this.kryptonContextMenuItem24.Text = "Scroll Down 3 lines";
+            // 
+            // kryptonContextMenuItem25
+            // 
+            this.kryptonContextMenuItem25.Text = "Scroll Down 4 lines";
+            // 
+            // kryptonContextMenuItem26
+            // 
+            this.kryptonContextMenuItem26.Text = "Scroll Down 5 lines";
+            // 
+            // kryptonContextMenuItem27
+            // 
+            this.kryptonContextMenuItem27.Text = "Scroll Up 1 Page";
+            // 
+            // kryptonContextMenuItem28
+            // 
+            this.kryptonContextMenuItem28.Text = "Scroll Down 1 Page";
+            // 
+            // jogMouseRepeatContextMenu
+            // 
+            this.jogMouseRepeatContextMenu.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItems4});
+            // 
+            // kryptonContextMenuItems4
+            // 
+            this.kryptonContextMenuItems4.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItem29,
+            this.kryptonContextMenuItem30,
+            this.kryptonContextMenuItem31,
+            this.kryptonContextMenuItem32,
+            this.kryptonContextMenuItem33,
+            this.kryptonContextMenuItem34,
+            this.kryptonContextMenuItem35,
+            this.kryptonContextMenuItem36,
+            this.kryptonContextMenuItem37,
+            this.kryptonContextMenuItem38,
+            this.kryptonContextMenuItem39,
+            this.kryptonContextMenuItem40});
+            // 
+            // kryptonContextMenuItem29
+            // 
+            this.kryptonContextMenuItem29.Text = "Once Only";
+            // 
+            // kryptonContextMenuItem30
+            // 
+            this.kryptonContextMenuItem30.Text = "Hold Down";
+            // 
+            // kryptonContextMenuItem31
+            // 
+            this.kryptonContextMenuItem31.Text = "60 Times per Second";
+            // 
+            // kryptonContextMenuItem32
+            // 
+            this.kryptonContextMenuItem32.Text = "45 Times per Second";
+            // 
+            // kryptonContextMenuItem33
+            // 
+            this.kryptonContextMenuItem33.Text = "30 Times per Second";
+            // 
+            // kryptonContextMenuItem34
+            // 
+            this.kryptonContextMenuItem34.Text = "15 Times per Second";
+            // 
+            // kryptonContextMenuItem35
+            // 
+            this.kryptonContextMenuItem35.Text = "10 Times per Second";
+            // 
+            // kryptonContextMenuItem36
+            // 
+            this.kryptonContextMenuItem36.Text = "5 Times per Second";
+            // 
+            // kryptonContextMenuItem37
+            // 
+            this.kryptonContextMenuItem37.Text = "2 Times per Second";
+            // 
+            // kryptonContextMenuItem38
+            // 
+            this.kryptonContextMenuItem38.Text = "1 Time per Second";
+            // 
+            // kryptonContextMenuItem39
+            // 
+            this.kryptonContextMenuItem39.Text = "Once Every Two Seconds";
+            // 
+            // kryptonContextMenuItem40
+            // 
+            this.kryptonContextMenuItem40.Text = "Once Every Three Seconds";
+            // 
+            // otherKeysContextMenu2
+            // 
+            this.otherKeysContextMenu2.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItems5});
+            // 
+            // kryptonContextMenuItems5
+            // 
+            this.kryptonContextMenuItems5.Items.AddRange(new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItemBase[] {
+            this.kryptonContextMenuItem42,
+            this.kryptonContextMenuItem43,
+            this.kryptonContextMenuItem44,
+            this.kryptonContextMenuItem45,
+            this.kryptonContextMenuItem46,
+            this.kryptonContextMenuItem47,
+            this.kryptonContextMenuItem48,
+            this.kryptonContextMenuItem49,
+            this.kryptonContextMenuItem50,
+            this.kryptonContextMenuItem51,
+            this.kryptonContextMenuItem52,
+            this.kryptonContextMenuItem53});
+            // 
+            // kryptonContextMenuItem42
+            // 
+            this.kryptonContextMenuItem42.Text = "F13";
+            this.kryptonContextMenuItem42.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem43
+            // 
+            this.kryptonContextMenuItem43.Text = "F14";
+            this.kryptonContextMenuItem43.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem44
+            // 
+            this.kryptonContextMenuItem44.Text = "F15";
+            this.kryptonContextMenuItem44.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem45
+            // 
+            this.kryptonContextMenuItem45.Text = "F16";
+            this.kryptonContextMenuItem45.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem46
+            // 
+            this.kryptonContextMenuItem46.Text = "F17";
+            this.kryptonContextMenuItem46.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem47
+            // 
+            this.kryptonContextMenuItem47.Text = "F18";
+            this.kryptonContextMenuItem47.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem48
+            // 
+            this.kryptonContextMenuItem48.Text = "F19";
+            this.kryptonContextMenuItem48.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem49
+            // 
+            this.kryptonContextMenuItem49.Text = "F20";
+            this.kryptonContextMenuItem49.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem50
+            // 
+            this.kryptonContextMenuItem50.Text = "F21";
+            this.kryptonContextMenuItem50.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem51
+            // 
+            this.kryptonContextMenuItem51.Text = "F22";
+            this.kryptonContextMenuItem51.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem52
+            // 
+            this.kryptonContextMenuItem52.Text = "F23";
+            this.kryptonContextMenuItem52.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // kryptonContextMenuItem53
+            // 
+            this.kryptonContextMenuItem53.Text = "F24";
+            this.kryptonContextMenuItem53.Click += new System.EventHandler(this.jogOtherClick);
+            // 
+            // Applications
+            // 
+            this.Applications.AutoSize = true;
+            this.Applications.ForeColor = System.Drawing.Color.White;
+            this.Applications.Location = new System.Drawing.Point(8, 32);
+            this.Applications.Name = "Applications";
+            this.Applications.Size = new System.Drawing.Size(67, 13);
+            this.Applications.TabIndex = 1;
+            this.Applications.Text = "Applications";
+            // 
+            // listapp
+            // 
+            this.listapp.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeader3});
+            this.listapp.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
+            this.listapp.MultiSelect = false;
+            this.listapp.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
+            new System.Windows.Forms.ListViewItem("Global Setting")});
+            this.listapp.Location = new System.Drawing.Point(8, 52);
+            this.listapp.Name = "listapp";
+            this.listapp.Size = new System.Drawing.Size(170, 360);
+            this.listapp.TabIndex = 2;
+            this.listapp.SelectedIndexChanged += new System.EventHandler(this.listapp_SelectedIndexChanged);
+            this.listapp.AfterLabelEdit += new System.Windows.Forms.LabelEditEventHandler(this.listapp_AfterLabelEdit);
+            // 
+            // columnHeader3
+            // 
+            this.columnHeader3.Text = "Application";
+            this.columnHeader3.Width = 166;
+            // 
+            // Plus
+            // 
+            this.Plus.Location = new System.Drawing.Point(8, 418);
+            this.Plus.Name = "Plus";
+            this.Plus.Size = new System.Drawing.Size(30, 24);
+            this.Plus.TabIndex = 3;
+            this.Plus.Text = "+";
+            this.Plus.Click += new System.EventHandler(this.Plus_Click);
+            // 
+            // Minus
+            // 
+            this.Minus.Location = new System.Drawing.Point(42, 418);
+            this.Minus.Name = "Minus";
+            this.Minus.Size = new System.Drawing.Size(30, 24);
+            this.Minus.TabIndex = 4;
+            this.Minus.Text = "-";
+            this.Minus.Click += new System.EventHandler(this.Minus_Click);
+            // 
+            // jogShuttleButton
+            // 
+            this.jogShuttleButton.Checked = true;
+            this.jogShuttleButton.Location = new System.Drawing.Point(186, 28);
+            this.jogShuttleButton.Name = "jogShuttleButton";
+            this.jogShuttleButton.Size = new System.Drawing.Size(110, 24);
+            this.jogShuttleButton.TabIndex = 5;
+            this.jogShuttleButton.Text = "Jog/Shuttle";
+            this.jogShuttleButton.Click += new System.EventHandler(this.jogShuttleButton_Click);
+            // 
+            // multimediaButton
+            // 
+            this.multimediaButton.Location = new System.Drawing.Point(300, 28);
+            this.multimediaButton.Name = "multimediaButton";
+            this.multimediaButton.Size = new System.Drawing.Size(110, 24);
+            this.multimediaButton.TabIndex = 6;
+            this.multimediaButton.Text = "Multimedia";
+            this.multimediaButton.Click += new System.EventHandler(this.multimediaButton_Click);
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.BackColor = System.Drawing.Color.White;
+            this.tabPage2.Controls.Add(this.webwww);
+            this.tabPage2.Controls.Add(this.mail);
+            this.tabPage2.Controls.Add(this.rw);
+            this.tabPage2.Controls.Add(this.playp);
+            this.tabPage2.Controls.Add(this.stop);
+            this.tabPage2.Controls.Add(this.fastf);
+            this.tabPage2.Controls.Add(this.m1);
+            this.tabPage2.Controls.Add(this.m2);
+            this.tabPage2.Controls.Add(this.m3);
+            this.tabPage2.Controls.Add(this.m4);
+            this.tabPage2.Controls.Add(this.m5);
+            this.tabPage2.Controls.Add(this.m6);
+            this.tabPage2.Controls.Add(this.m7);
+            this.tabPage2.Controls.Add(this.m8);
+            this.tabPage2.Controls.Add(this.mm);
+            this.tabPage2.Controls.Add(this.groupBox2);
+            this.tabPage2.Controls.Add(this.mmListView1);
+            this.tabPage2.Visible = false;
+            this.tabPage2.Location = new System.Drawing.Point(186, 56);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Size = new System.Drawing.Size(454, 385);
+            this.tabPage2.TabIndex = 8;
+            this.tabPage2.Text = "Multimedia";
+            // 
+            // mmListView1
+            // 
+            this.mmListView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeader1,
+            this.columnHeader2});
+            this.mmListView1.Items.AddRange(new System.Windows.Forms.ListViewItem[] {
+            new System.Windows.Forms.ListViewItem("WWW"),
+            new System.Windows.Forms.ListViewItem("Email"),
+            new System.Windows.Forms.ListViewItem("Play/Pause"),
+            new System.Windows.Forms.ListViewItem("Previous"),
+            new System.Windows.Forms.ListViewItem("Stop"),
+            new System.Windows.Forms.ListViewItem("Next"),
+            new System.Windows.Forms.ListViewItem("m1"),
+            new System.Windows.Forms.ListViewItem("m2"),
+            new System.Windows.Forms.ListViewItem("m3"),
+            new System.Windows.Forms.ListViewItem("m4"),
+            new System.Windows.Forms.ListViewItem("m5"),
+            new System.Windows.Forms.ListViewItem("m6"),
+            new System.Windows.Forms.ListViewItem("m7"),
+            new System.Windows.Forms.ListViewItem("m8")});
+            this.mmListView1.MultiSelect = false;
+            this.mmListView1.Location = new System.Drawing.Point(8, 34);
+            this.mmListView1.Name = "mmListView1";
+            this.mmListView1.Size = new System.Drawing.Size(221, 328);
+            this.mmListView1.TabIndex = 0;
+            this.mmListView1.Click += new System.EventHandler(this.mmListView1_Click);
+            this.mmListView1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.mmListView1_KeyUp);
+            // 
+            // columnHeader1
+            // 
+            this.columnHeader1.Text = "Key";
+            this.columnHeader1.Width = 80;
+            // 
+            // columnHeader2
+            // 
+            this.columnHeader2.Text = "Action";
+            this.columnHeader2.Width = 137;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.mmNoAction);
+            this.groupBox2.Controls.Add(this.mmKeystroke);
+            this.groupBox2.Controls.Add(this.mmKeystrokeKey);
+            this.groupBox2.Controls.Add(this.mmMacro);
+            this.groupBox2.Controls.Add(this.mmPrograms);
+            this.groupBox2.Controls.Add(this.mmURL);
+            this.groupBox2.Controls.Add(this.mmURLName);
+            this.groupBox2.Controls.Add(this.mmURLBrowse);
+            this.groupBox2.Controls.Add(this.mmPredefine);
+            this.groupBox2.Controls.Add(this.mmPredefineList);
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Location = new System.Drawing.Point(238, 8);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(206, 262);
+            this.groupBox2.TabIndex = 1;
+            // 
+            // mmNoAction
+            // 
+            this.mmNoAction.AutoSize = true;
+            this.mmNoAction.Checked = true;
+            this.mmNoAction.Location = new System.Drawing.Point(6, 15);
+            this.mmNoAction.Name = "mmNoAction";
+            this.mmNoAction.Size = new System.Drawing.Size(100, 17);
+            this.mmNoAction.TabIndex = 0;
+            this.mmNoAction.Text = "No Action";
+            this.mmNoAction.CheckedChanged += new System.EventHandler(this.mmNoAction_CheckedChanged);
+            // 
+            // mmKeystroke
+            // 
+            this.mmKeystroke.AutoSize = true;
+            this.mmKeystroke.Location = new System.Drawing.Point(6, 38);
+            this.mmKeystroke.Name = "mmKeystroke";
+            this.mmKeystroke.Size = new System.Drawing.Size(100, 17);
+            this.mmKeystroke.TabIndex = 1;
+            this.mmKeystroke.Text = "Keystroke";
+            this.mmKeystroke.CheckedChanged += new System.EventHandler(this.mmKeyboardInput_CheckedChanged);
+            // 
+            // mmKeystrokeKey
+            // 
+            this.mmKeystrokeKey.ShortcutsEnabled = false;
+            this.mmKeystrokeKey.Location = new System.Drawing.Point(28, 58);
+            this.mmKeystrokeKey.Name = "mmKeystrokeKey";
+            this.mmKeystrokeKey.Size = new System.Drawing.Size(158, 20);
+            this.mmKeystrokeKey.TabIndex = 2;
+            this.mmKeystrokeKey.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mmKeystrokeKey_KeyDown);
+            // 
+            // mmMacro
+            // 
+            this.mmMacro.AutoSize = true;
+            this.mmMacro.Location = new System.Drawing.Point(6, 84);
+            this.mmMacro.Name = "mmMacro";
+            this.mmMacro.Size = new System.Drawing.Size(100, 17);
+            this.mmMacro.TabIndex = 3;
+            this.mmMacro.Text = "Macro";
+            this.mmMacro.CheckedChanged += new System.EventHandler(this.mmMacro_CheckedChanged);
+            // 
+            // mmPrograms
+            // 
+            this.mmPrograms.Location = new System.Drawing.Point(100, 82);
+            this.mmPrograms.Name = "mmPrograms";
+            this.mmPrograms.Size = new System.Drawing.Size(86, 22);
+            this.mmPrograms.TabIndex = 4;
+            this.mmPrograms.Text = "Macro Settings";
+            this.mmPrograms.Click += new System.EventHandler(this.mmPrograms_Click);
+            // 
+            // mmURL
+            // 
+            this.mmURL.AutoSize = true;
+            this.mmURL.Location = new System.Drawing.Point(6, 108);
+            this.mmURL.Name = "mmURL";
+            this.mmURL.Size = new System.Drawing.Size(100, 17);
+            this.mmURL.TabIndex = 5;
+            this.mmURL.Text = "URL or Program";
+            this.mmURL.CheckedChanged += new System.EventHandler(this.mmURL_CheckedChanged);
+            // 
+            // mmURLName
+            // 
+            this.mmURLName.Location = new System.Drawing.Point(28, 128);
+            this.mmURLName.Name = "mmURLName";
+            this.mmURLName.Size = new System.Drawing.Size(128, 20);
+            this.mmURLName.TabIndex = 6;
+            this.mmURLName.TextChanged += new System.EventHandler(this.mmURLName_TextChanged);
+            this.mmURLName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mmURLName_KeyPress);
+            // 
+            // mmURLBrowse
+            // 
+            this.mmURLBrowse.Location = new System.Drawing.Point(158, 128);
+            this.mmURLBrowse.Name = "mmURLBrowse";
+            this.mmURLBrowse.Size = new System.Drawing.Size(28, 20);
+            this.mmURLBrowse.TabIndex = 7;
+            this.mmURLBrowse.Text = "...";
+            this.mmURLBrowse.Click += new System.EventHandler(this.mmURLBrowse_Click);
+            // 
+            // mmPredefine
+            // 
+            this.mmPredefine.AutoSize = true;
+            this.mmPredefine.Location = new System.Drawing.Point(6, 152);
+            this.mmPredefine.Name = "mmPredefine";
+            this.mmPredefine.Size = new System.Drawing.Size(100, 17);
+            this.mmPredefine.TabIndex = 8;
+            this.mmPredefine.Text = "Predefined Action";
+            this.mmPredefine.CheckedChanged += new System.EventHandler(this.mmPre_CheckedChanged);
+            // 
+            // mmPredefineList
+            // 
+            this.mmPredefineList.Items.AddRange(new object[] {
+            "Show EVRARO Settings",
+            "Volume Up",
+            "Volume Down",
+            "Mute",
+            "Play/Pause",
+            "Stop",
+            "Next Track",
+            "Previous Track",
+            "Eject",
+            "Mail",
+            "My Computer",
+            "Calculator",
+            "Shutdown",
+            "Browser Home",
+            "Browser Back",
+            "Browser Forward"});
+            this.mmPredefineList.Location = new System.Drawing.Point(28, 172);
+            this.mmPredefineList.Name = "mmPredefineList";
+            this.mmPredefineList.Size = new System.Drawing.Size(158, 82);
+            this.mmPredefineList.TabIndex = 9;
+            this.mmPredefineList.SelectedIndexChanged += new System.EventHandler(this.mmPredefineList_SelectedIndexChanged);
+            // 
+            // mm
+            // 
+            this.mm.Location = new System.Drawing.Point(238, 276);
+            this.mm.Name = "mm";
+            this.mm.Size = new System.Drawing.Size(206, 100);
+            this.mm.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.mm.TabIndex = 2;
+            this.mm.TabStop = false;
+            // 
+            // webwww
+            // 
+            this.webwww.Location = new System.Drawing.Point(252, 290);
+            this.webwww.Name = "webwww";
+            this.webwww.Size = new System.Drawing.Size(30, 22);
+            this.webwww.TabIndex = 10;
+            this.webwww.Text = "www";
+            this.webwww.Click += new System.EventHandler(this.webwww_Click);
+            // 
+            // mail
+            // 
+            this.mail.Location = new System.Drawing.Point(284, 290);
+            this.mail.Name = "mail";
+            this.mail.Size = new System.Drawing.Size(30, 22);
+            this.mail.TabIndex = 11;
+            this.mail.Text = "mail";
+            this.mail.Click += new System.EventHandler(this.mail_Click);
+            // 
+            // rw
+            // 
+            this.rw.Location = new System.Drawing.Point(316, 290);
+            this.rw.Name = "rw";
+            this.rw.Size = new System.Drawing.Size(30, 22);
+            this.rw.TabIndex = 12;
+            this.rw.Text = "rw";
+            this.rw.Click += new System.EventHandler(this.rw_Click);
+            // 
+            // playp
+            // 
+            this.playp.Location = new System.Drawing.Point(348, 290);
+            this.playp.Name = "playp";
+            this.playp.Size = new System.Drawing.Size(30, 22);
+            this.playp.TabIndex = 13;
+            this.playp.Text = "playp";
+            this.playp.Click += new System.EventHandler(this.playp_Click);
+            // 
+            // stop
+            // 
+            this.stop.Location = new System.Drawing.Point(380, 290);
+            this.stop.Name = "stop";
+            this.stop.Size = new System.Drawing.Size(30, 22);
+            this.stop.TabIndex = 14;
+            this.stop.Text = "stop";
+            this.stop.Click += new System.EventHandler(this.stop_Click);
+            // 
+            // fastf
+            // 
+            this.fastf.Location = new System.Drawing.Point(412, 290);
+            this.fastf.Name = "fastf";
+            this.fastf.Size = new System.Drawing.Size(30, 22);
+            this.fastf.TabIndex = 15;
+            this.fastf.Text = "fastf";
+            this.fastf.Click += new System.EventHandler(this.fastf_Click);
+            // 
+            // m1
+            // 
+            this.m1.Location = new System.Drawing.Point(252, 340);
+            this.m1.Name = "m1";
+            this.m1.Size = new System.Drawing.Size(22, 22);
+            this.m1.TabIndex = 16;
+            this.m1.Text = "m1";
+            this.m1.Click += new System.EventHandler(this.m1_Click);
+            // 
+            // m2
+            // 
+            this.m2.Location = new System.Drawing.Point(276, 340);
+            this.m2.Name = "m2";
+            this.m2.Size = new System.Drawing.Size(22, 22);
+            this.m2.TabIndex = 17;
+            this.m2.Text = "m2";
+            this.m2.Click += new System.EventHandler(this.m2_Click);
+            // 
+            // m3
+            // 
+            this.m3.Location = new System.Drawing.Point(300, 340);
+            this.m3.Name = "m3";
+            this.m3.Size = new System.Drawing.Size(22, 22);
+            this.m3.TabIndex = 18;
+            this.m3.Text = "m3";
+            this.m3.Click += new System.EventHandler(this.m3_Click);
+            // 
+            // m4
+            // 
+            this.m4.Location = new System.Drawing.Point(324, 340);
+            this.m4.Name = "m4";
+            this.m4.Size = new System.Drawing.Size(22, 22);
+            this.m4.TabIndex = 19;
+            this.m4.Text = "m4";
+            this.m4.Click += new System.EventHandler(this.m4_Click);
+            // 
+            // m5
+            // 
+            this.m5.Location = new System.Drawing.Point(348, 340);
+            this.m5.Name = "m5";
+            this.m5.Size = new System.Drawing.Size(22, 22);
+            this.m5.TabIndex = 20;
+            this.m5.Text = "m5";
+            this.m5.Click += new System.EventHandler(this.m5_Click);
+            // 
+            // m6
+            // 
+            this.m6.Location = new System.Drawing.Point(372, 340);
+            this.m6.Name = "m6";
+            this.m6.Size = new System.Drawing.Size(22, 22);
+            this.m6.TabIndex = 21;
+            this.m6.Text = "m6";
+            this.m6.Click += new System.EventHandler(this.m6_Click);
+            // 
+            // m7
+            // 
+            this.m7.Location = new System.Drawing.Point(396, 340);
+            this.m7.Name = "m7";
+            this.m7.Size = new System.Drawing.Size(22, 22);
+            this.m7.TabIndex = 22;
+            this.m7.Text = "m7";
+            this.m7.Click += new System.EventHandler(this.m7_Click);
+            // 
+            // m8
+            // 
+            this.m8.Location = new System.Drawing.Point(420, 340);
+            this.m8.Name = "m8";
+            this.m8.Size = new System.Drawing.Size(22, 22);
+            this.m8.TabIndex = 23;
+            this.m8.Text = "m8";
+            this.m8.Click += new System.EventHandler(this.m8_Click);
+            // 
+            // OSD
+            // 
+            this.OSD.KryptonContextMenu = this.osdContextMenu;
+            this.OSD.Location = new System.Drawing.Point(186, 447);
+            this.OSD.Name = "OSD";
+            this.OSD.Size = new System.Drawing.Size(250, 26);
+            this.OSD.TabIndex = 9;
+            this.OSD.Text = "On Screen Display: Bottom Right";
+            this.OSD.SelectedIndexChanged += new QuaveLix.MyKryptonDropButton.SelectedItemEventHandler(this.OSD_SelectedIndexChanged);
+            // 
+            // Apply
+            // 
+            this.Apply.Location = new System.Drawing.Point(470, 447);
+            this.Apply.Name = "Apply";
+            this.Apply.Size = new System.Drawing.Size(80, 26);
+            this.Apply.TabIndex = 10;
+            this.Apply.Text = "Apply";
+            this.Apply.Click += new System.EventHandler(this.Apply_Click);
+            // 
+            // Quit
+            // 
+            this.Quit.Location = new System.Drawing.Point(556, 447);
+            this.Quit.Name = "Quit";
+            this.Quit.Size = new System.Drawing.Size(80, 26);
+            this.Quit.TabIndex = 11;
+            this.Quit.Text = "Quit";
+            this.Quit.Click += new System.EventHandler(this.Quit_Click);
+            // 
+            // activeApplicatioNTimer
+            // 
+            this.activeApplicatioNTimer.Interval = 500;
+            this.activeApplicatioNTimer.Tick += new System.EventHandler(this.activeApplicationTimer_Tick);
+            // 
+            // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoSize = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(89)))), ((int)(((byte)(89)))), ((int)(((byte)(89)))));
-            this.ClientSize = new System.Drawing.Size(454, 385);
+            this.ClientSize = new System.Drawing.Size(646, 481);
+            this.Controls.Add(this.menuStrip1);
+            this.Controls.Add(this.Applications);
+            this.Controls.Add(this.listapp);
+            this.Controls.Add(this.Plus);
+            this.Controls.Add(this.Minus);
+            this.Controls.Add(this.jogShuttleButton);
+            this.Controls.Add(this.multimediaButton);
             this.Controls.Add(this.tabPage1);
+            this.Controls.Add(this.tabPage2);
+            this.Controls.Add(this.OSD);
+            this.Controls.Add(this.Apply);
+            this.Controls.Add(this.Quit);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(454, 385);
-            this.MinimumSize = new System.Drawing.Size(454, 385);
-            this.Name = "JogShuttle";
+            this.MainMenuStrip = this.menuStrip1;
+            this.MaximumSize = new System.Drawing.Size(646, 481);
+            this.MinimumSize = new System.Drawing.Size(646, 481);
+            this.Name = "Form1";
             this.ShowInTaskbar = false;
             this.Text = "EVRARO Settings";
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.shuttle)).EndInit();
@@ -2005,124 +2977,5 @@ namespace QuaveLix
             this.ResumeLayout(false);
         }
         #endregion
-        private ToolStripMenuItem fileToolStripMenuItem;
-        private ToolStripMenuItem createNewSettingToolStripMenuItem;
-        private ToolStripMenuItem deleteSettingToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator1;
-        private ToolStripMenuItem changeTargetApplicationToolStripMenuItem;
-        private ToolStripMenuItem renameSelectedApplicationToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator2;
-        private ToolStripMenuItem restoreToDefaultSettingToolStripMenuItem;
-        private ToolStripMenuItem restoreAllSettingsToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator3;
-        private ToolStripMenuItem optionsToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator4;
-        private ToolStripMenuItem helpToolStripMenuItem;
-        private ToolStripMenuItem aboutQuaveLixToolStripMenuItem;
-        private ToolStripMenuItem saveToolStripMenuItem;
-        private ToolStripMenuItem closeToolStripMenuItem;
-        private ToolStripMenuItem importSettingToolStripMenuItem;
-        private ToolStripMenuItem exportSettingToolStripMenuItem;
-        private ToolStripMenuItem importAllSettingsToolStripMenuItem;
-        private ToolStripMenuItem exportAllSettingsToolStripMenuItem;
-        private Label label2;
-        private GroupBox groupBox1;
-        private KeyInput jogKeyInput;
-        private ComboBox jogKeyRepeat;
-        private RadioButton jogKeyboardInput;
-        private RadioButton jogNoAction;
-        private RadioButton jogMouseInput;
-        private ComboBox jogMouseRepeat;
-        private CheckBox jogShift;
-        private CheckBox jogAlt;
-        private CheckBox jogCtrl;
-        private ComboBox jogMouseInputMenu;
-        private PictureBox shuttle;
-        private ToolStripMenuItem fileToolStripMenuItem1;
-        private ToolStripMenuItem createNewSettingToolStripMenuItem1;
-        private ToolStripMenuItem deleteSettingToolStripMenuItem1;
-        private ToolStripSeparator toolStripSeparator5;
-        private ToolStripMenuItem changeTargetApplicatonToolStripMenuItem;
-        private ToolStripMenuItem renameSelectedApplicationToolStripMenuItem1;
-        private ToolStripSeparator toolStripSeparator6;
-        private ToolStripMenuItem restoreToDefaultSettingToolStripMenuItem1;
-        private ToolStripMenuItem restoreAllSettingsToolStripMenuItem1;
-        private ToolStripSeparator toolStripSeparator7;
-        private ToolStripMenuItem saveToolStripMenuItem1;
-        private ToolStripMenuItem optionToolStripMenuItem;
-        private ToolStripSeparator toolStripSeparator8;
-        private ToolStripMenuItem helpToolStripMenuItem1;
-        private ToolStripMenuItem closeToolStripMenuItem1;
-        private ToolStripMenuItem importSettingToolStripMenuItem1;
-        private ToolStripMenuItem exportSettingToolStripMenuItem1;
-        private ToolStripSeparator toolStripSeparator9;
-        private ToolStripMenuItem importAllSettingsToolStripMenuItem1;
-        private ToolStripMenuItem exportAllSettingsToolStripMenuItem1;
-        private ImageList jogImageList;
-        private ImageList imageList1;
-        Panel panel3;
-        SynapticEffect.Forms.TreeListView treeListView1;
-        private ImageList mediaImageList;
-        private OpenFileDialog openexe;
-        private Button rmb;
-        private Button mlb;
-        private Button rb;
-        private Button lb;
-        private Button r1;
-        private Button r2;
-        private Button r3;
-        private Button r4;
-        private Button r5;
-        private Button r6;
-        private Button r7;
-        private Button mid;
-        private Button l1;
-        private Button l2;
-        private Button l3;
-        private Button l4;
-        private Button l5;
-        private Button l6;
-        private Button l7;
-        public Timer timer1;
-        private ErrorProvider errorProvider1;
-        private OpenFileDialog openprogram;
-        private OpenFileDialog importsettings;
-        private SaveFileDialog exportsettings;
-        private OpenFileDialog importAsettings;
-        private SaveFileDialog exportAsettings;
-        private NotifyIcon notifyIcon1;
-        private ContextMenuStrip contextMenuStrip1;
-        private ToolStripMenuItem launchQuaveLix;
-        private ToolStripSeparator toolStripSeparator15;
-        private ToolStripMenuItem quitQuaveLix;
-        private OpenFileDialog changeapp;
-        private ContextMenuStrip otherKeysContext;
-        private ToolStripMenuItem f13;
-        private PopupMenuButton otherKeyButton;
-        private ToolStripMenuItem f14;
-        private ToolStripMenuItem f15;
-        private ToolStripMenuItem f16;
-        private ToolStripMenuItem f17;
-        private ToolStripMenuItem f18;
-        private ToolStripMenuItem f19;
-        private ToolStripMenuItem f20;
-        private ToolStripMenuItem f21;
-        private ToolStripMenuItem f22;
-        private ToolStripMenuItem f23;
-        private ToolStripMenuItem f24;
-        private Timer appSettingsTimer;
-        public Timer inputTimer;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenu osdContextMenu;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems kryptonContextMenuItems1;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem kryptonContextMenuItem1;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem kryptonContextMenuItem2;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem kryptonContextMenuItem3;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem kryptonContextMenuItem4;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem kryptonContextMenuItem5;
-        private ComponentFactory.Krypton.Toolkit.KryptonContextMenuItem kryptonContextMenuItem69;
-        private Timer osdTimer;
-        private Panel tabPage1;
-        private ToolStripMenuItem quaveLixHelpToolStripMenuItem;
-        private ToolStripMenuItem quaveLixHelpToolStripMenuItem1;
     }
 }
