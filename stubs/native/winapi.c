@@ -274,7 +274,7 @@ BOOL SetForegroundWindow(uintptr_t hwnd)
 
 BOOL PostMessage(uintptr_t hwnd, UINT msg, uintptr_t wp, intptr_t lp)
 {
-    out("postmessage 0x%lx 0x%x 0x%lx 0x%lx", (unsigned long)hwnd, msg, (unsigned long)wp, (long)lp);
+    (void)hwnd; (void)msg; (void)wp; (void)lp;
     return 1;
 }
 
