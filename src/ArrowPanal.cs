@@ -4,8 +4,9 @@ using System.Windows.Forms;
 namespace QuaveLix
 {
     /// <summary>
-    /// Stand-in for the on-screen display while the Custom location is chosen. The user drags it
-    /// with the left mouse button; wherever it is moved to becomes Form1.gForm1.customOSDLocation.
+    /// Takes the place of the on-screen display while the Custom location is chosen. The user
+    /// drags it with the left mouse button; wherever it is moved to becomes
+    /// Form1.gForm1.customOSDLocation.
     /// </summary>
     public class ArrowPanal : FloatingWindow
     {

@@ -94,7 +94,7 @@ namespace QuaveLix.Tests
         }
 
         /// <summary>Types a key combination into a KeyInput box as the keyboard does.</summary>
-        protected static void Type(KeyInput box, Keys keyData)
+        internal static void Type(KeyInput box, Keys keyData)
         {
             Message msg = Message.Create(box.Handle, 0x100, (IntPtr)(int)(keyData & Keys.KeyCode), IntPtr.Zero);
             typeof(KeyInput).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
