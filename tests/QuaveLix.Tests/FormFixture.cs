@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -84,6 +85,14 @@ namespace QuaveLix.Tests
             Pump(50);
         }
 
+        protected static bool Until(Func<bool> condition, int milliseconds = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.Now < end)
+                Pump(20);
+            return condition();
+        }
+
         /// <summary>Chooses the entry of a drop button's menu as a user's click does.</summary>
         protected void Choose(string dropButton, string text)
         {
@@ -153,6 +162,45 @@ namespace QuaveLix.Tests
                 foreach (Control child in All(c))
                     yield return child;
             }
+        }
+    }
+
+    /// <summary>
+    /// Sends fd 1, where the native stand-in and the programs started by the program write,
+    /// into a file while it lives.
+    /// </summary>
+    internal sealed class NativeOutput : IDisposable
+    {
+        [DllImport("libc")] static extern int open(string path, int flags, int mode);
+        [DllImport("libc")] static extern int dup(int fd);
+        [DllImport("libc")] static extern int dup2(int fd, int to);
+        [DllImport("libc")] static extern int close(int fd);
+
+        private readonly string path = Path.GetTempFileName();
+        private readonly int saved;
+
+        public NativeOutput()
+        {
+            int fd = open(path, 0x401, 0); // O_WRONLY | O_APPEND
+            saved = dup(1);
+            dup2(fd, 1);
+            close(fd);
+        }
+
+        public List<string> Lines
+        {
+            get
+            {
+                using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    return reader.ReadToEnd().Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0).ToList();
+            }
+        }
+
+        public void Dispose()
+        {
+            dup2(saved, 1);
+            close(saved);
+            File.Delete(path);
         }
     }
 }

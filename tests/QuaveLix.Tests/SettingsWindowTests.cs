@@ -335,6 +335,17 @@ namespace QuaveLix.Tests
         }
 
         [Test]
+        public void HelpOpensTheReadmeShippedBesideTheExe()
+        {
+            Assert.That(File.Exists(StartupFile("README.md")), Is.True);
+            using (NativeOutput output = new NativeOutput())
+            {
+                Click("quaveLixHelpToolStripMenuItem2");
+                Assert.That(Until(() => output.Lines.Contains("chmsee " + StartupFile("README.md"))), Is.True);
+            }
+        }
+
+        [Test]
         public void AboutShowsTheProgramsNameAndVersion()
         {
             var shown = Answering(() => Click("aboutQuaveLixToolStripMenuItem1"), "OK");
