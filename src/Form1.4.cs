@@ -71,12 +71,12 @@ namespace QuaveLix
         }
 
         /// <summary>
-        /// Shows the draggable placement window at customOSDLocation while the OSD choice is
-        /// Custom (5), and hides it otherwise.
+        /// Shows the draggable placement window at customOSDLocation while the settings window is
+        /// shown and the OSD choice is Custom (5), and hides it otherwise.
         /// </summary>
         public void UpdateOnScreenArrowPanel()
         {
-            if (OSD.GetSelected() == 5)
+            if (OSD.GetSelected() == 5 && Visible)
             {
                 if (customOSD == null)
                     customOSD = new ArrowPanal();
@@ -90,6 +90,12 @@ namespace QuaveLix
                     customOSD.Hide();
                 customOSDShown = false;
             }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            UpdateOnScreenArrowPanel();
         }
     }
 }

@@ -249,6 +249,16 @@ namespace QuaveLix.Tests
             form.customOSD.Location = new Point(300, 200);
             Assert.That(form.customOSDLocation, Is.EqualTo(new Point(300, 200)));
 
+            Click("Apply");
+            Answering(() => Click("Quit"), "No");
+            Assert.That(form.customOSD.Visible, Is.False, "hidden with the settings window");
+            form.SwitchOSD((int)JogShuttleKeys.RIGHT2);
+            Assert.That(form.osd_Display.Visible, Is.True);
+            Assert.That(form.osd_Display.Location, Is.EqualTo(new Point(300, 200)));
+            form.SwitchShuttleModes(false);
+            Click("launchQuaveLix");
+            Assert.That(form.customOSD.Visible, Is.True, "shown again with the settings window");
+
             Choose("OSD", "On Screen Display: Upper Left");
             Assert.That(form.customOSD.Visible, Is.False);
             Assert.That(form.appDictionary["Global Setting"].osdLocation, Is.EqualTo(3));
@@ -349,7 +359,7 @@ namespace QuaveLix.Tests
         public void AboutShowsTheProgramsNameAndVersion()
         {
             var shown = Answering(() => Click("aboutQuaveLixToolStripMenuItem1"), "OK");
-            Assert.That(shown, Has.Member("QuaveLix " + Application.ProductVersion));
+            Assert.That(shown, Has.Member("QuaveLix " + typeof(Form1).Assembly.GetName().Version.ToString(3)));
         }
     }
 }
