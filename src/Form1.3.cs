@@ -998,11 +998,10 @@ namespace QuaveLix
                 String path = Application.StartupPath + "\\Defaults.xml";
                 // This reads Defaults.xml fresh on every call. If the file is missing or
                 // malformed, the exception is not caught here.
-                System.IO.TextReader file = new StreamReader(path);
                 SerializableDictionary<string, ApplicationSetting> dictionaryDefault = new SerializableDictionary<string, ApplicationSetting>();
                 XmlSerializer deserializer = new XmlSerializer(dictionaryDefault.GetType());
-                dictionaryDefault = (SerializableDictionary<string, ApplicationSetting>)(deserializer.Deserialize(file));
-                file.Close();
+                using (System.IO.TextReader file = new StreamReader(path))
+                    dictionaryDefault = (SerializableDictionary<string, ApplicationSetting>)(deserializer.Deserialize(file));
                 if (dictionaryDefault.ContainsKey(myItem))
                 {
                     DialogResult result = MessageBox.Show("This action will restore the selected setting to its default. It cannot be undone", "Restore",
@@ -1027,8 +1026,8 @@ namespace QuaveLix
 
         /// <summary>
         /// An empty path loads AppSettings.xml from the startup folder. Any exception, whether from
-        /// reading or from the UI updates, is swallowed, so a partial failure can leave
-        /// appDictionary already replaced while the lists still show the old state.
+        /// reading or from the UI updates, is shown in a message box; a failure in the UI updates
+        /// can leave appDictionary already replaced while the lists still show the old state.
         /// </summary>
         public void LoadAppSettings(String path)
         {
@@ -1037,10 +1036,9 @@ namespace QuaveLix
                 String file = Application.StartupPath + "\\AppSettings.xml";
                 if (path.Length > 0)
                     file = path;
-                System.IO.TextReader stream = new StreamReader(file);
                 XmlSerializer deserializer = new XmlSerializer(appDictionary.GetType());
-                appDictionary = (SerializableDictionary<string, ApplicationSetting>)(deserializer.Deserialize(stream));
-                stream.Close();
+                using (System.IO.TextReader stream = new StreamReader(file))
+                    appDictionary = (SerializableDictionary<string, ApplicationSetting>)(deserializer.Deserialize(stream));
                 listapp.SelectedItems.Clear();
    
                 treeListView1.SelectedItems.Clear();
@@ -1074,9 +1072,9 @@ namespace QuaveLix
                 if (listapp.Items.Count > 0)
                     listapp.Items[0].Selected = true;
             }
-            catch (Exception)
+            catch (Exception e)
             {
-             
+                MessageBox.Show(e.Message);
             }
         }
         #endregion

@@ -1976,7 +1976,7 @@ namespace QuaveLix
             // 
             this.openexe.FileName = "exe";
             this.openexe.Filter = "Exe Files|*.exe|All Files|*.*";
-            this.openexe.InitialDirectory = "\"C:\\\"";
+            this.openexe.InitialDirectory = "C:\\";
             // 
             // timer1
             // 

@@ -121,8 +121,8 @@ namespace QuaveLix
 		{
 			// Don't reset mouseDown flag until we know whether the mouse is inside the
 			// button or not
-			if (e.Location.X >= location.X && e.Location.X <= location.X + Width()
-			 && e.Location.Y >= location.Y && e.Location.Y <= location.Y + Height())
+			if (e.Location.X >= location.X && e.Location.X < location.X + Width()
+			 && e.Location.Y >= location.Y && e.Location.Y < location.Y + Height())
 			{
 				currentImage = overImage;			// Inside the panel
 			}

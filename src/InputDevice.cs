@@ -401,7 +401,7 @@ namespace QuaveLix
             {
                 lastTickDiff = Environment.TickCount - tickCount;
                 tickCount = Environment.TickCount;
-                lastJogDown = DVKeys.JOGCENTER_KEYDOWN + 6;
+                lastJogDown = DVKeys.JOGCENTER_KEYDOWN + 5;
 
                 lastJog = true;
                 return DVKeys.JOGCENTER_KEYDOWN + 5;
@@ -429,6 +429,7 @@ namespace QuaveLix
             if (eventType == 0xFE)
             {
                 lastTickDiff = Environment.TickCount - tickCount;
+                tickCount = Environment.TickCount;
                 lastJog = true;
                 if (lastTickDiff < 50 && lastJogDown > DVKeys.JOGLEFT1_KEYDOWN)
                     Form1.gForm1.inputTimer.Start();
@@ -558,6 +559,7 @@ namespace QuaveLix
 
             rk = rk.OpenSubKey(subkey, false);
             string desc = (string)rk.GetValue("DeviceDesc");
+            rk.Close();
             // isKeyboard is only ever set here, never cleared. A path with fewer than three
             // fields, a missing key or a missing DeviceDesc makes this method throw.
             if ((desc.StartsWith("@keyboard")) || (desc.StartsWith("@hidserv")))

@@ -105,10 +105,9 @@ namespace QuaveLix
 
       byte[] keyState = new byte[256];
       GlobalHook.GetKeyboardState(keyState);
-      // When state byte 0x90 reads 1 and the key has an arrow bit, 0x90 is tapped before and after
-      // the press, except for the AvidMediaComposer profile. The test masks Keys flags, so codes
-      // sharing those bits also match.
-      if (Form1.gForm1.curAppName != "AvidMediaComposer" && keyState[0x90] == 1 && ((keys & Keys.Right) != 0 || (keys & Keys.Left) != 0 || (keys & Keys.Up) != 0 || (keys & Keys.Down) != 0)) {
+      // When state byte 0x90 reads 1 and the key is an arrow key, 0x90 is tapped before and after
+      // the press, except for the AvidMediaComposer profile.
+      if (Form1.gForm1.curAppName != "AvidMediaComposer" && keyState[0x90] == 1 && ((keys & Keys.KeyCode) == Keys.Right || (keys & Keys.KeyCode) == Keys.Left || (keys & Keys.KeyCode) == Keys.Up || (keys & Keys.KeyCode) == Keys.Down)) {
         KeyboardSimulator.keybd_event(0x90, 0x45, (KeyboardSimulator.KEYEVENTF_EXTENDEDKEY | 0), 0);
         KeyboardSimulator.keybd_event(0x90, 0x45, (KeyboardSimulator.KEYEVENTF_EXTENDEDKEY | KeyboardSimulator.KEYEVENTF_KEYUP), 0);
         needKeyUp = true;
@@ -348,11 +347,11 @@ namespace QuaveLix
               string workdir = "";
 
               ProcessStartInfo pi = new ProcessStartInfo(cmd+arg,workdir);
-              pi.RedirectStandardOutput = true;
+              pi.RedirectStandardOutput = false;
               // UseShellExecute is off, so the text must name an executable directly rather than a
               // document or association.
               pi.UseShellExecute = false;
-              System.Diagnostics.Process.Start(pi);
+              System.Diagnostics.Process.Start(pi).Dispose();
             }
           } catch(Exception e) {
             MessageBox.Show(e.Message);

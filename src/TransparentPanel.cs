@@ -53,10 +53,15 @@ namespace QuaveLix
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			if (_backBuffer == null)
+			if (_backBuffer == null || _backBuffer.Size != this.ClientSize)
+			{
+				if (_backBuffer != null)
+					_backBuffer.Dispose();
 				_backBuffer = new Bitmap(this.ClientSize.Width, this.ClientSize.Height);
+			}
 
 			Graphics g1 = Graphics.FromImage(_backBuffer);
+			g1.Clear(this.BackColor);
 
 			if (this.BackgroundImage != null)
 			{

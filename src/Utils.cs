@@ -463,7 +463,7 @@ namespace QuaveLix
                 Keys kData = (keyData & Keys.KeyCode);
                 // A modifier pressed alone is consumed without changing Text, so the box keeps the
                 // last full combination until a non-modifier key arrives.
-                if (kData == Keys.ControlKey || kData == Keys.Menu || kData == Keys.Alt || kData == Keys.ShiftKey)
+                if (kData == Keys.ControlKey || kData == Keys.Menu || kData == Keys.Alt || kData == Keys.ShiftKey || kData == Keys.LWin || kData == Keys.RWin)
                 {
                     return true;
                 }

@@ -10,7 +10,7 @@ using NUnit.Framework;
 namespace QuaveLix.Tests
 {
     /// <summary>
-    /// The rules that the settings files and the macro editor rest on.
+    /// The rules that the settings files, the macro editor and the drawing classes rest on.
     /// </summary>
     [Apartment(ApartmentState.STA)]
     public class ClassRulesTests
@@ -101,6 +101,28 @@ namespace QuaveLix.Tests
             Assert.That(macros.list.Select(m => m.action), Is.EqualTo(new[] { 0, 1 }));
             Assert.That(rows.Items.Cast<ListViewItem>().Select(i => i.Text), Is.EqualTo(new[] { "1", "2" }));
             dialog.Close();
+        }
+
+        [Test]
+        public void TransparentPanelRepaintsItsWholeAreaWithNothingLeftOfThePreviousPaint()
+        {
+            Bitmap red = new Bitmap(10, 10);
+            using (Graphics g = Graphics.FromImage(red))
+                g.Clear(Color.Red);
+            TransparentPanel panel = new TransparentPanel { Size = new Size(10, 10), BackColor = Color.Blue, BackgroundImage = red };
+            Paint(panel);
+            panel.BackgroundImage = null;
+            Assert.That(Paint(panel).GetPixel(5, 5).ToArgb(), Is.EqualTo(Color.Blue.ToArgb()), "the removed image is gone");
+            panel.Size = new Size(20, 20);
+            Assert.That(Paint(panel).GetPixel(15, 15).ToArgb(), Is.EqualTo(Color.Blue.ToArgb()), "the area the panel grew by is painted");
+        }
+
+        private static Bitmap Paint(Control control)
+        {
+            Bitmap shown = new Bitmap(control.Width, control.Height);
+            using (Graphics g = Graphics.FromImage(shown))
+                control.GetType().GetMethod("OnPaint", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new PaintEventArgs(g, control.ClientRectangle) });
+            return shown;
         }
 
         private static T Get<T>(Form owner, string name)
