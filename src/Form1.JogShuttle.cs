@@ -67,8 +67,8 @@ namespace QuaveLix
 			
 
 			
-			// Key 69 opens the CD tray through MCI regardless of which application is in front.
-			if(keyDown == 69)
+			// The eject key opens the CD tray through MCI regardless of which application is in front.
+			if(keyDown == DVKeys.EJECT)
 			{
 				NativeMethods.mciSendString("set cdaudio door open", null, 0, IntPtr.Zero);
 			}
@@ -103,48 +103,48 @@ namespace QuaveLix
 	            switch (keyDown)
 	            {
 	            	
-	            	case 1:
+	            	case DVKeys.WWW_KEYDOWN:
 	            	   SelectMMListItem("WWW", true);
 	            	   break;
-	            	case 3:
+	            	case DVKeys.MAIL_KEYDOWN:
 	            	   SelectMMListItem("Email", true);
 	            	   break;
-	            	case 4:
+	            	case DVKeys.FORWARD_KEYDOWN:
 	            	   SelectMMListItem("Next", true);
 	            	   break;
-	            	case 6:
+	            	case DVKeys.STOP_KEYDOWN:
 	            	   SelectMMListItem("Stop", true);
 	            	   break;
-	            	case 7:
+	            	case DVKeys.REVERSE_KEYDOWN:
 	            	   SelectMMListItem("Previous", true);
 	            	   break;
-	            	case 5:
+	            	case DVKeys.PLAY_KEYDOWN:
 	            	   SelectMMListItem("Play/Pause", true);
 	            	   break;
 	
 	            	   
-	            	case 24:
+	            	case DVKeys.MACRO8_KEYDOWN:
 	            	   SelectMMListItem("m8", true);
 	            	   break;
-	            	case 23:
+	            	case DVKeys.MACRO7_KEYDOWN:
 	            	   SelectMMListItem("m7", true);
 	            	   break;
-	            	case 22:
+	            	case DVKeys.MACRO6_KEYDOWN:
 	            	   SelectMMListItem("m6", true);
 	            	   break;
-	            	case 21:
+	            	case DVKeys.MACRO5_KEYDOWN:
 	            	   SelectMMListItem("m5", true);
 	            	   break;
-	            	case 20:
+	            	case DVKeys.MACRO4_KEYDOWN:
 	            	   SelectMMListItem("m4", true);
 	            	   break;            	
-	            	case 19:
+	            	case DVKeys.MACRO3_KEYDOWN:
 	            	   SelectMMListItem("m3", true);
 	            	   break;
-	            	case 18:
+	            	case DVKeys.MACRO2_KEYDOWN:
 	            	   SelectMMListItem("m2", true);
 	            	   break;	            	            	
-	            	case 17:
+	            	case DVKeys.MACRO1_KEYDOWN:
 	            	   SelectMMListItem("m1", true);
 	            	   break;	            	   
 	            	  

@@ -494,9 +494,7 @@ namespace QuaveLix
           }
           break;
         case Form1.BUTTON_FAST_CEN1_RIGHT:
-          // Code 41 is used as a literal here and as its own case below, next to the named
-          // right-side constants.
-          if (oldKeyDown == 41) {
+          if (oldKeyDown == DVKeys.JOGRIGHT7_KEYDOWN) {
             if (jogDictionary.ContainsKey("Right76")) {
               jogDictionary.TryGetValue("Right76", out jogItem);
               ProcessJogItem(jogItem);
@@ -512,7 +510,7 @@ namespace QuaveLix
             ProcessJogItem(jogItem);
           }
           break;
-        case 41:
+        case DVKeys.JOGRIGHT7_KEYDOWN:
           if (oldKeyDown == Form1.BUTTON_FAST_CEN1_RIGHT) {
             if (jogDictionary.ContainsKey("Right67")) {
               jogDictionary.TryGetValue("Right67", out jogItem);
@@ -610,9 +608,7 @@ namespace QuaveLix
           }
           break;
         case Form1.BUTTON_FAST_CEN1_LEFT:
-          // Code 54 is used as a literal here and as its own case below, next to the named
-          // left-side constants.
-          if (oldKeyDown == 54) {
+          if (oldKeyDown == DVKeys.JOGLEFT7_KEYDOWN) {
             if (jogDictionary.ContainsKey("Left76")) {
               jogDictionary.TryGetValue("Left76", out jogItem);
               ProcessJogItem(jogItem);
@@ -628,7 +624,7 @@ namespace QuaveLix
             ProcessJogItem(jogItem);
           }
           break;
-        case 54:
+        case DVKeys.JOGLEFT7_KEYDOWN:
           if (oldKeyDown == Form1.BUTTON_FAST_CEN1_LEFT) {
             if (jogDictionary.ContainsKey("Left67")) {
               jogDictionary.TryGetValue("Left67", out jogItem);
@@ -642,7 +638,7 @@ namespace QuaveLix
           break;
         // Jog turns fire only every fourth tick, so turning the wheel sends a quarter as many
         // actions.
-        case 65:  // A - Right
+        case DVKeys.ROTATERIGHT:
           if (jogDictionary.ContainsKey("JogRight")) {
             // The counter only advances when a JogRight mapping exists, so switching profiles can
             // change the phase.
@@ -653,7 +649,7 @@ namespace QuaveLix
             }
           }
           break;
-        case 64:  // @ - Left
+        case DVKeys.ROTATELEFT:
           if (jogDictionary.ContainsKey("JogLeft")) {
             rotateLeft++;
             if (rotateLeft % 4 == 0) {
@@ -788,9 +784,9 @@ namespace QuaveLix
           ProcessKeyWithSetting(keyDown);
       }
 
-      // Code 255 never replaces the remembered position, so transitions are measured from the last
+      // KEYUP never replaces the remembered position, so transitions are measured from the last
       // real position.
-      if (keyDown != 255) {
+      if (keyDown != (int)JogShuttleKeys.KEYUP) {
         oldKeyDown = keyDown;
       }
     }

@@ -358,23 +358,23 @@ namespace QuaveLix
             {
                 // Every case draws the centre first, then the arrows from the centre outward.
                 // Arrows placed later overlap earlier ones wherever the images meet.
-                case 34:
+                case DVKeys.JOGCENTER_KEYDOWN:
                     DrawCenter(true, g); break;
-                case 35: DrawCenter(true, g); DrawRight1(true, g); break;
-                case 36: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); break;
-                case 37: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); break;
-                case 38: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); break;
-                case 39: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); DrawRight5(true, g); break;
-                case 40: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); DrawRight5(true, g); DrawRight6(true, g); break;
-                case 41: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); DrawRight5(true, g); DrawRight6(true, g); DrawRight7(true, g); break;
+                case DVKeys.JOGRIGHT1_KEYDOWN: DrawCenter(true, g); DrawRight1(true, g); break;
+                case DVKeys.JOGRIGHT2_KEYDOWN: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); break;
+                case DVKeys.JOGRIGHT3_KEYDOWN: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); break;
+                case DVKeys.JOGRIGHT4_KEYDOWN: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); break;
+                case DVKeys.JOGRIGHT5_KEYDOWN: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); DrawRight5(true, g); break;
+                case DVKeys.JOGRIGHT6_KEYDOWN: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); DrawRight5(true, g); DrawRight6(true, g); break;
+                case DVKeys.JOGRIGHT7_KEYDOWN: DrawCenter(true, g); DrawRight1(true, g); DrawRight2(true, g); DrawRight3(true, g); DrawRight4(true, g); DrawRight5(true, g); DrawRight6(true, g); DrawRight7(true, g); break;
 
-                case 48: DrawCenter(true, g); DrawLeft1(true, g); break;
-                case 49: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); break;
-                case 50: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); break;
-                case 51: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); break;
-                case 52: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); DrawLeft5(true, g); break;
-                case 53: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); DrawLeft5(true, g); DrawLeft6(true, g); break;
-                case 54: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); DrawLeft5(true, g); DrawLeft6(true, g); DrawLeft7(true, g); break;
+                case DVKeys.JOGLEFT1_KEYDOWN: DrawCenter(true, g); DrawLeft1(true, g); break;
+                case DVKeys.JOGLEFT2_KEYDOWN: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); break;
+                case DVKeys.JOGLEFT3_KEYDOWN: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); break;
+                case DVKeys.JOGLEFT4_KEYDOWN: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); break;
+                case DVKeys.JOGLEFT5_KEYDOWN: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); DrawLeft5(true, g); break;
+                case DVKeys.JOGLEFT6_KEYDOWN: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); DrawLeft5(true, g); DrawLeft6(true, g); break;
+                case DVKeys.JOGLEFT7_KEYDOWN: DrawCenter(true, g); DrawLeft1(true, g); DrawLeft2(true, g); DrawLeft3(true, g); DrawLeft4(true, g); DrawLeft5(true, g); DrawLeft6(true, g); DrawLeft7(true, g); break;
             }
         }
     }
