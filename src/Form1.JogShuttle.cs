@@ -43,7 +43,6 @@ namespace QuaveLix
 			IntPtr handle;
 			int processId;
 			Process processClient;
-			string title;
 			string tempTitle;
 			
 			
@@ -53,8 +52,7 @@ namespace QuaveLix
 			processClient = Process.GetProcessById(processId);
 
 			
-			title = processClient.ProcessName;     // get the process name
-			tempTitle = title;
+			tempTitle = processClient.ProcessName;     // get the process name
 			
 			// Process names normally have no extension, but anything from the first dot on is cut
 			// so the name can match the stored application names.
@@ -95,10 +93,6 @@ namespace QuaveLix
 			if(tempTitle == Process.GetCurrentProcess().ProcessName)
 			{
 				SwitchOSD(keyDown);
-				Assembly _assembly;
-				
-				_assembly= Assembly.GetExecutingAssembly();
-
 				
 	            switch (keyDown)
 	            {
@@ -296,11 +290,8 @@ namespace QuaveLix
 				// is shown.
 				if(osd_Display == null)
 				{
-					if(osd_Display == null)
-					{
-						osd_Display = new OSD_Display();
-						osd_Display.Size = new Size(381, 44);
-					}
+					osd_Display = new OSD_Display();
+					osd_Display.Size = new Size(381, 44);
 					osd_Display.SetMode((int)JogShuttleKeys.CENTER);
 					Rectangle bounds = Screen.PrimaryScreen.WorkingArea;
 					ApplicationSetting settings = null;
@@ -412,8 +403,6 @@ namespace QuaveLix
 	
 				// Any exception in this lookup, such as a process that exits between the handle
 				// and id lookups, is swallowed by the catch below so the timer keeps running.
-				title = "";
-				
 				title = processClient.ProcessName;     // get the process name
 				
 				this.curAppName = title;
@@ -884,51 +873,51 @@ namespace QuaveLix
 			{
 				case "F13":
 					jogKeyInput.Text =  combinationKeystroke +  "F13";
-					setting.keyCode = (Keys)(Keys.F13 | combinationKey);
+					setting.keyCode = Keys.F13 | combinationKey;
 					break;
 				case "F14":
 					jogKeyInput.Text =  combinationKeystroke +  "F14";
-					setting.keyCode = (Keys)(Keys.F14 | combinationKey);
+					setting.keyCode = Keys.F14 | combinationKey;
 					break;
 				case "F15":
 					jogKeyInput.Text =  combinationKeystroke +  "F15";
-					setting.keyCode = (Keys)(Keys.F15 | combinationKey);
+					setting.keyCode = Keys.F15 | combinationKey;
 					break;
 				case "F16":
 					jogKeyInput.Text =  combinationKeystroke + "F16";
-					setting.keyCode = (Keys)(Keys.F16 | combinationKey);
+					setting.keyCode = Keys.F16 | combinationKey;
 					break;
 				case "F17":
 					jogKeyInput.Text =  combinationKeystroke + "F17";
-					setting.keyCode = (Keys)(Keys.F17 | combinationKey);
+					setting.keyCode = Keys.F17 | combinationKey;
 					break;
 				case "F18":
 					jogKeyInput.Text =  combinationKeystroke + "F18";
-					setting.keyCode = (Keys)(Keys.F18 | combinationKey);
+					setting.keyCode = Keys.F18 | combinationKey;
 					break;
 				case "F19":
 					jogKeyInput.Text =  combinationKeystroke + "F19";
-					setting.keyCode = (Keys)(Keys.F19 | combinationKey);
+					setting.keyCode = Keys.F19 | combinationKey;
 					break;
 				case "F20":
 					jogKeyInput.Text =  combinationKeystroke + "F20";
-					setting.keyCode = (Keys)(Keys.F20 | combinationKey);
+					setting.keyCode = Keys.F20 | combinationKey;
 					break;
 				case "F21":
 					jogKeyInput.Text =  combinationKeystroke + "F21";
-					setting.keyCode = (Keys)(Keys.F21 | combinationKey);
+					setting.keyCode = Keys.F21 | combinationKey;
 					break;
 				case "F22":
 					jogKeyInput.Text =  combinationKeystroke + "F22";
-					setting.keyCode = (Keys)(Keys.F22 | combinationKey);
+					setting.keyCode = Keys.F22 | combinationKey;
 					break;
 				case "F23":
 					jogKeyInput.Text =  combinationKeystroke + "F23";
-					setting.keyCode = (Keys)(Keys.F23 | combinationKey);
+					setting.keyCode = Keys.F23 | combinationKey;
 					break;
 				case "F24":
 					jogKeyInput.Text =  combinationKeystroke + "F24";
-					setting.keyCode = (Keys)(Keys.F24 | combinationKey);
+					setting.keyCode = Keys.F24 | combinationKey;
 					break;
 			}
 			

@@ -34,7 +34,7 @@ namespace QuaveLix
                     // When selectList is false the caller is the list view's own click or key
                     // handler, and the item is already selected. Clearing and reselecting it there
                     // would change the selection again for no reason.
-                    if (selectList) { mmListView1.SelectedItems.Clear(); ; mmListView1.Items[i].Selected = true; }
+                    if (selectList) { mmListView1.SelectedItems.Clear(); mmListView1.Items[i].Selected = true; }
                     Stream resFilestream;
                     Bitmap b;
                     switch (name)
@@ -43,79 +43,79 @@ namespace QuaveLix
                         case "m1":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M1.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "m2":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M2.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "m3":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M3.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "m4":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M4.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "m5":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M5.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "m6":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M6.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "m7":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M7.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "m8":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.M8.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "Play/Pause":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.PlayPause.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "Previous":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.Rewind.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "Stop":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.Stop.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "Next":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.Forward.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "Email":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.Email.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         case "WWW":
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.WWW.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             break;
                         // Any name that is not one of the media keys, including an empty string,
                         // shows the overview image and resets the action controls.
                         default:
                             resFilestream = assembly.GetManifestResourceStream("QuaveLix.Graphics.MediaKeys.MediaKeys.jpg");
                             b = new Bitmap(resFilestream);
-                            mm.Image = (Image)b;
+                            mm.Image = b;
                             disableMMControls();
                             break;
 
@@ -412,7 +412,7 @@ namespace QuaveLix
         /// </summary>
         private void disableMMControls()
         {
-            jogKeyInput.Enabled = false; ;
+            jogKeyInput.Enabled = false;
             jogKeyRepeat.Enabled = false;
             jogMouseInputMenu.Enabled = false;
             jogCtrl.Enabled = false;
@@ -1010,8 +1010,7 @@ namespace QuaveLix
                     if (result == DialogResult.OK)
                     {
                         dictionaryDefault.TryGetValue(myItem, out ApplicationSetting setting);
-                        ApplicationSetting appItem = GetAppItem(myItem);
-                        appItem = setting.Clone();
+                        ApplicationSetting appItem = setting.Clone();
                         PutAppItem(myItem, appItem);
                         // This reloads selectedApplication, which can differ from myItem if the
                         // list selection and selectedApplication have drifted apart.

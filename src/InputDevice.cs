@@ -547,8 +547,7 @@ namespace QuaveLix
         {
             item = item.Substring(4);
 
-            string str = item;
-            string[] arr = str.Split('#');
+            string[] arr = item.Split('#');
 
             string pid = arr[0];
             string file = arr[1];

@@ -342,11 +342,7 @@ namespace QuaveLix
                 Help.ShowHelp(Form1.gForm1, "http://" + mmItem.URL);
               }
             } else {
-              string cmd = mmItem.URL;
-              string arg = "";
-              string workdir = "";
-
-              ProcessStartInfo pi = new ProcessStartInfo(cmd+arg,workdir);
+              ProcessStartInfo pi = new ProcessStartInfo(mmItem.URL);
               pi.RedirectStandardOutput = false;
               // UseShellExecute is off, so the text must name an executable directly rather than a
               // document or association.

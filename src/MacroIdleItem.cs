@@ -24,7 +24,7 @@ namespace QuaveLix
       // Action 0 entries are keystrokes; all consecutive ones go out in this single tick.
       while (currentItem < macro.Count() && macro.At(currentItem).action == 0)
       {
-        MacroItem mi = (MacroItem)macro.At(currentItem);
+        MacroItem mi = macro.At(currentItem);
         Macro.SendKeysSIM(mi.keyCode);
         currentItem++;
       }
@@ -33,7 +33,7 @@ namespace QuaveLix
       // resume.
       if (currentItem < macro.Count() && macro.At(currentItem).action == 1)
       {
-        Form1.gForm1.timer1.Interval = (int)macro.At(currentItem).pause;
+        Form1.gForm1.timer1.Interval = macro.At(currentItem).pause;
         Form1.gForm1.timer1.Start();
         currentItem++;
       }

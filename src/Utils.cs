@@ -470,7 +470,7 @@ namespace QuaveLix
                 this.Text = text + Utils.GetStringNameFromKey(keyData & Keys.KeyCode, shift);
                 // KeyDown is raised by hand because returning true below stops the normal key
                 // handling, and listeners would otherwise never see the key.
-                KeyEventArgs eh = new KeyEventArgs((keyData));
+                KeyEventArgs eh = new KeyEventArgs(keyData);
                 OnKeyDown(eh);
                 return true;
             }
