@@ -14,7 +14,7 @@ namespace QuaveLix.Tests
     /// <summary>
     /// The controller as a user works it: the jogshuttle stand-in writes reports into the device
     /// node, the native stand-in posts them to the form as WM_INPUT, and the injected keys, wheel
-    /// turns and MCI commands it prints on the process's stdout are read back (J1, J3, J11-J14).
+    /// turns and MCI commands it prints on the process's stdout are read back.
     /// </summary>
     public class ControllerTests : FormFixture
     {

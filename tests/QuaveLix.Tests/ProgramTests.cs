@@ -4,7 +4,7 @@ using NUnit.Framework;
 namespace QuaveLix.Tests
 {
     /// <summary>
-    /// The program as it starts, in the notification area (J1, J2).
+    /// The program as it starts, in the notification area.
     /// </summary>
     public class ProgramTests : FormFixture
     {

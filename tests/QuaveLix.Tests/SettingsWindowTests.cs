@@ -10,7 +10,7 @@ namespace QuaveLix.Tests
 {
     /// <summary>
     /// The settings window, opened from the tray and driven through its own controls, menus and
-    /// dialogs (J3-J10).
+    /// dialogs.
     /// </summary>
     public class SettingsWindowTests : FormFixture
     {
