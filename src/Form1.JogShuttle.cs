@@ -218,20 +218,20 @@ namespace QuaveLix
 		
 		
 		
-		public void SwitchOSD(int mouse)
+		public void SwitchOSD(int keyDown)
 		{
 			
 			
 			// The range test assumes the JogShuttleKeys values run contiguously from CENTER to
 			// LEFT7 with RIGHT1–RIGHT6 inside it; reordering that enum changes which keys drive
 			// the display.
-			if(mouse >= (int)JogShuttleKeys.CENTER && mouse <= (int)JogShuttleKeys.LEFT7)
+			if(keyDown >= (int)JogShuttleKeys.CENTER && keyDown <= (int)JogShuttleKeys.LEFT7)
 			{
 				
 				// A full-right report only counts once the shuttle has gone through Right1–Right6
 				// since it last sat at Center; a lone Right7 report before that is ignored and
 				// changes neither the display nor the latch.
-				if(mouse == (int)JogShuttleKeys.RIGHT7 && !pastCenter)
+				if(keyDown == (int)JogShuttleKeys.RIGHT7 && !pastCenter)
 				{
 					return;
 				}
@@ -239,7 +239,7 @@ namespace QuaveLix
 				
 				// Center still updates the display mode but does not restart the hide timer, so
 				// the display lingers until osdTimer fires.
-				if(mouse != (int)JogShuttleKeys.CENTER)
+				if(keyDown != (int)JogShuttleKeys.CENTER)
 				{
 					SwitchShuttleModes(true);
 				}
@@ -248,18 +248,18 @@ namespace QuaveLix
 				
 					if(osd_Display != null)
 					{
-						osd_Display.SetMode(mouse);
+						osd_Display.SetMode(keyDown);
 					}
 					
 					// The latch is set by Right1–Right6 and cleared only by Center, so a Right7 is
 					// accepted while the shuttle keeps moving right and also after it has swung to
 					// the left side without returning to Center.
-					if(mouse >= (int)JogShuttleKeys.RIGHT1 && mouse <= (int)JogShuttleKeys.RIGHT6)
+					if(keyDown >= (int)JogShuttleKeys.RIGHT1 && keyDown <= (int)JogShuttleKeys.RIGHT6)
 					{
 						pastCenter = true;
 					}
 					
-					if(mouse == (int)JogShuttleKeys.CENTER)
+					if(keyDown == (int)JogShuttleKeys.CENTER)
 					{
 						pastCenter = false;
 						return;
@@ -269,7 +269,7 @@ namespace QuaveLix
 
 					
 			}
-			else if(mouse != (int)JogShuttleKeys.KEYUP)
+			else if(keyDown != (int)JogShuttleKeys.KEYUP)
 			{
 				SwitchShuttleModes(false);
 			}
